@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Management;
 using LED_Calculator.Class;
+using Screen = LED_Calculator.Class.Screen;
 
 namespace LED_Calculator
 {
@@ -820,7 +821,7 @@ namespace LED_Calculator
             if (pf.ShowDialog() == DialogResult.OK)
             {
                 //获得并初始化结构和模组数据
-                Forms.ScreenManageForm smFrm = new Forms.ScreenManageForm();
+                Forms.ScreensManageForm smFrm = new Forms.ScreensManageForm();
                 if (smFrm.ShowDialog() == DialogResult.OK)
                 {
                     hwlmCal = CalClass.getDevsData();
@@ -1007,6 +1008,7 @@ namespace LED_Calculator
         {
             if (!panel15.Visible)
             {
+                panel15.Visible = true;
             }
         }
 

@@ -198,6 +198,14 @@ namespace LED_Calculator
             {
                 hwlmCal.Screens.Add(scrn);
             }
+            // 新客户加入客户名录，供以后的显示屏选择
+            if (getUserByName(scrn.UserName).userName == null)
+            {
+                userClass user = new userClass();
+                user.userName = scrn.UserName;
+                user.userPhone = scrn.UserPhone;
+                hwlmCal.Useres.Add(user);
+            }
             IsActscreenEdit = false;
         }
 
@@ -654,7 +662,32 @@ namespace LED_Calculator
 
         private void label157_Click(object sender, EventArgs e)
         {
-
+            bool MK = trueVertionFalg;
+            if (!MK)
+            {
+                if (CalClass.getAvialScreensCount(hwlmCal.Screens) > DevClass.MaxScreensInTestVersion)
+                {
+                    MessageBox.Show("显示屏数量超过【评估版】限制，无法保存！请及时认证成为【正式版】", DevClass.LEDPrompt);
+                }
+                else
+                {
+                    MK = true;
+                }
+            }
+            if (MK)
+            {
+                pressForm frm = new pressForm();
+                frm.ShowDialog();
+                foreach (Screen scr in openScreens)
+                {
+                    if ((scr.wModels != 0) && (scr.hModels != 0))
+                    {
+                        saveScreenToHW(scr);
+                    }
+                }
+                CalClass.saveDevsData(hwlmCal);
+                label6.Enabled = true;
+            }
         }
 
         private void label127_Click(object sender, EventArgs e)
@@ -1204,13 +1237,27 @@ namespace LED_Calculator
 
         private void label144_Click(object sender, EventArgs e)
         {
-            
+            SaveFileDialog saveDlg = new SaveFileDialog();
+            saveDlg.Filter = "CSV文件(*.csv)|*.csv";
+            saveDlg.FileName = actScreen.Name;
+            if (saveDlg.ShowDialog() == DialogResult.OK)
+            {
+                CalClass.saveGridToCsv(dataGridView1, saveDlg.FileName);
+            }
         }
 
         private void label142_Click(object sender, EventArgs e)
         {
+            printDocumentSet();
             printDialog1.Document = printDocument1;
-            printDialog1.ShowDialog();
+            try
+            {
+                if (printDialog1.ShowDialog() == DialogResult.OK)
+                {
+                    printDocument1.Print();
+                }
+            }
+            catch { MessageBox.Show("无有效的打印机，请先安装打印机！", DevClass.LEDPrompt); }
         }
 
         /// <summary>

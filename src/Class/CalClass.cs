@@ -1340,10 +1340,7 @@ namespace LED_Calculator.Class
                     byte[] encrytbytes = new byte[steam.Length];
                     steam.Read(encrytbytes, 0, encrytbytes.Length);
                     encrytbytes = ComputerClass.DecryptByte(encrytbytes, "CHANGEME");
-                    steam.Seek(0, SeekOrigin.Begin);
-                    steam.Write(encrytbytes, 0, encrytbytes.Length);
-                    steam.Seek(0, SeekOrigin.Begin);
-                    hwlmCal = (DevClass)formatter.Deserialize(steam);
+                    hwlmCal = (DevClass)formatter.Deserialize(new MemoryStream(encrytbytes));
                     steam.Close();
                 }
                 catch (System.Exception r)
@@ -1942,7 +1939,23 @@ namespace LED_Calculator.Class
             rscreen.Materials = new ArrayList();
             foreach(Material tm in hwlmCal.Annexations)
             {
-                rscreen.Materials.Add(tm);
+                // 每个显示屏使用附件的副本，数量的修改不影响其它显示屏和附件库
+                Material nmtl = new Material();
+                nmtl.avail = tm.avail;
+                nmtl.mName = tm.mName;
+                nmtl.mType = tm.mType;
+                nmtl.Value = tm.Value;
+                nmtl.ValueW = tm.ValueW;
+                nmtl.ValueH = tm.ValueH;
+                nmtl.ValueC = tm.ValueC;
+                nmtl.ValueM = tm.ValueM;
+                nmtl.ValueP = tm.ValueP;
+                nmtl.Count = tm.Count;
+                nmtl.Unit = tm.Unit;
+                nmtl.Price = tm.Price;
+                nmtl.Note = tm.Note;
+                nmtl.Producers = tm.Producers;
+                rscreen.Materials.Add(nmtl);
             }
 
             rscreen.inWidth = hwlmCal.ScreenInputWidth;
@@ -2153,6 +2166,34 @@ namespace LED_Calculator.Class
             }
 
             return rstr;
+        }
+        /// <summary>
+        /// 将表格的标题和各行保存为CSV文件（带BOM的UTF-8，Excel可正确显示中文）
+        /// </summary>
+        /// <param name="grid"></param>
+        /// <param name="fileName"></param>
+        public static void saveGridToCsv(DataGridView grid, string fileName)
+        {
+            StreamWriter sw = new StreamWriter(fileName, false, new System.Text.UTF8Encoding(true));
+            string[] cells = new string[grid.Columns.Count];
+            for (int i = 0; i < cells.Length; i++)
+            {
+                cells[i] = getCsvCell(grid.Columns[i].HeaderText);
+            }
+            sw.WriteLine(string.Join(",", cells));
+            foreach (DataGridViewRow row in grid.Rows)
+            {
+                for (int i = 0; i < cells.Length; i++)
+                {
+                    cells[i] = getCsvCell(Convert.ToString(row.Cells[i].Value));
+                }
+                sw.WriteLine(string.Join(",", cells));
+            }
+            sw.Close();
+        }
+        private static string getCsvCell(string str)
+        {
+            return "\"" + str.Replace("\"", "\"\"") + "\"";
         }
     }
 }

@@ -1,0 +1,202 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using LED_Calculator.Class;
+using LED_Calculator.Forms;
+using Xunit;
+using Screen = LED_Calculator.Class.Screen;
+
+namespace LED_Calculator.Tests
+{
+    /// <summary>
+    /// Answers the modal forms a step opens (under Mono a MessageBox is a form too): each one is
+    /// logged as "Type:text" and closed with the result answer gives (None: answer closed it).
+    /// </summary>
+    static class Dialogs
+    {
+        public static List<string> Run(Action step, Func<Form, DialogResult> answer)
+        {
+            List<string> seen = new List<string>();
+            List<Form> done = new List<Form>();
+            Exception error = null;
+            Timer t = new Timer();
+            t.Interval = 50;
+            t.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (!f.Modal || !f.Visible || done.Contains(f)) { continue; }
+                    done.Add(f);
+                    bool box = f.GetType().Name == "MessageBoxForm";
+                    seen.Add(f.GetType().Name + ":" + (box ? TestHelper.Get<string>(f, "msgbox_text") : f.Text));
+                    // answered outside the tick, so a dialog the answer opens gets answered too
+                    f.BeginInvoke((MethodInvoker)delegate
+                    {
+                        DialogResult r = DialogResult.Cancel;
+                        try { r = answer(f); } catch (Exception e) { error = e; }
+                        if (r != DialogResult.None && !f.IsDisposed) { f.DialogResult = r; }
+                    });
+                }
+            };
+            t.Start();
+            try { step(); } finally { t.Dispose(); }
+            if (error != null) { throw error; }
+            return seen;
+        }
+    }
+
+    public class ScreensManageTests : TestHelper
+    {
+        static Screen Act(MainForm m) { return Get<Screen>(m, "actScreen"); }
+
+        /// <summary>保存当前屏 (label156) with its progress dialog answered</summary>
+        static List<string> Save(MainForm m, string customer)
+        {
+            Control<TextBox>(m, "textBox34").Text = customer;
+            return Dialogs.Run(() => Raise(m, "label156_Click", null), f => f is pressForm ? DialogResult.OK : DialogResult.Cancel);
+        }
+
+        static MainForm Restart(MainForm m)
+        {
+            m.Dispose();
+            DevClass.Devdata = null;
+            return StartForm();
+        }
+
+        static List<string> Manage(MainForm m, Func<Form, DialogResult> answer)
+        {
+            return Dialogs.Run(() => Raise(m, "label5_Click", null), f =>
+            {
+                if (f is ScreensManageForm) { return answer(f); }
+                return DialogResult.Yes;
+            });
+        }
+
+        static void Pick(Form f, int row, string button)
+        {
+            Control<ListView>(f, "listView1").Items[row].Selected = true;
+            Raise(f, button, null);
+        }
+
+        [Fact]
+        public void TwoSavedScreensAreListedAndOneOpensWithItsFiguresAndCustomer()
+        {
+            MainForm m = StartForm();
+            Control<TextBox>(m, "textBox1").Text = "2";
+            Save(m, "甲客户");
+            string size = Control<Label>(m, "label368").Text;
+            Raise(m, "label6_Click", null);
+            Control<TextBox>(m, "textBox1").Text = "4";
+            Save(m, "乙客户");
+            Assert.NotEqual(size, Control<Label>(m, "label368").Text);
+            m = Restart(m);
+            List<string> rows = new List<string>();
+            Manage(m, f =>
+            {
+                foreach (ListViewItem it in Control<ListView>(f, "listView1").Items) { rows.Add(it.SubItems[2].Text); }
+                Pick(f, 0, "button1_Click");
+                return DialogResult.None;
+            });
+            Assert.Equal(new[] { "甲客户", "乙客户" }, rows);
+            Assert.Equal("甲客户", Control<TextBox>(m, "textBox34").Text);
+            Assert.Equal(size, Control<Label>(m, "label368").Text);
+            Assert.Equal(2, Get<ArrayList>(m, "openScreens").Count);
+        }
+
+        [Fact]
+        public void FinishedScreenIsStampedSavedAndLocked()
+        {
+            MainForm m = StartForm();
+            Save(m, "甲客户");
+            string state = null;
+            Manage(m, f => { Pick(f, 0, "button2_Click"); state = Control<ListView>(f, "listView1").Items[0].SubItems[5].Text; return DialogResult.Cancel; });
+            Assert.Equal("已完工", state);
+            Assert.True(Act(m).endFalg);
+            Assert.Equal(DateTime.Now.ToShortDateString(), Act(m).EndDate);
+            Assert.False(Control<TextBox>(m, "textBox34").Enabled);
+            Assert.True(((Screen)CalClass.getDevsData().Screens[0]).endFalg);
+        }
+
+        [Fact]
+        public void DeletedScreenIsGoneAfterRestart()
+        {
+            MainForm m = StartForm();
+            Save(m, "甲客户");
+            Raise(m, "label6_Click", null);
+            Save(m, "乙客户");
+            MainForm.screenIndex = 0;
+            List<string> seen = Manage(m, f => { Pick(f, 0, "button3_Click"); return DialogResult.Cancel; });
+            Assert.Equal("MessageBoxForm:确认删除所选的显示屏么？（操作不可恢复）", seen[1]);
+            // the deleted screen was screenIndex: the reload shows the remaining one
+            Assert.Equal("乙客户", Control<TextBox>(m, "textBox34").Text);
+            m = Restart(m);
+            Assert.Equal(1, ((Screen)Assert.Single(DevClass.Devdata.Screens)).index);
+            // the last one gone: nothing to reload, so no change flag
+            Manage(m, f => { Pick(f, 0, "button2_Click"); Pick(f, 0, "button3_Click"); return DialogResult.Cancel; });
+            Assert.False(MainForm.ScreensChangeFlag);
+            Assert.Empty(CalClass.getDevsData().Screens);
+        }
+
+        [Theory]
+        [InlineData(DialogResult.Yes, 1, false)]
+        [InlineData(DialogResult.No, 0, false)]
+        [InlineData(DialogResult.Cancel, 0, true)]
+        public void ClosingWithUnsavedChangesAsksToSave(DialogResult answer, int saved, bool keepsWindow)
+        {
+            MainForm m = StartForm();
+            Control<TextBox>(m, "textBox34").Text = "丙客户";
+            List<string> seen = Dialogs.Run(m.Close, f => f.GetType().Name == "MessageBoxForm" ? answer : DialogResult.OK);
+            Assert.Equal("MessageBoxForm:要保存正在编辑的显示屏么？", seen[0]);
+            Assert.Equal(keepsWindow, !m.IsDisposed);
+            ArrayList scrs = CalClass.getDevsData().Screens;
+            Assert.Equal(saved, scrs == null ? 0 : scrs.Count);
+        }
+
+        [Fact]
+        public void CustomerOfOneSavedScreenIsOfferedOnTheNext()
+        {
+            MainForm m = StartForm();
+            Save(m, "张三电子");
+            Raise(m, "label6_Click", null);
+            Control<TextBox>(m, "textBox34").Text = "张三";
+            Assert.Equal(new object[] { "张三电子" }, Control<ListBox>(m, "listBox3").Items.Cast<object>());
+        }
+
+        [Fact]
+        public void TrialSavesUpToElevenScreensAndRefusesTheTwelfth()
+        {
+            MainForm m = StartForm();
+            for (int i = 1; i <= DevClass.MaxScreensInTestVersion; i++)
+            {
+                Screen s = new Screen();
+                s.index = i;
+                DevClass.Devdata.Screens.Add(s);
+            }
+            // at exactly the limit the save asks no licence
+            Assert.DoesNotContain(Save(m, "甲客户"), s => s.StartsWith("reginForm"));
+            Assert.Equal(11, CalClass.getDevsData().Screens.Count);
+            Raise(m, "label6_Click", null);
+            List<string> seen = Save(m, "乙客户");
+            Assert.Equal(new[] { "MessageBoxForm:显示屏数据已改变，但已屏数量超过【评估版】限制，无法保存！请及时认证成为【正式版】" }, seen);
+            Assert.Equal(11, CalClass.getDevsData().Screens.Count);
+        }
+
+        [Fact]
+        public void SavingReplacesTheSameIndexElseAppends()
+        {
+            MainForm m = StartForm();
+            Call(m, "saveScreenToHW", Act(m));
+            Raise(m, "label6_Click", null);
+            Screen second = Act(m);
+            Call(m, "saveScreenToHW", second);
+            Screen again = new Screen();
+            again.UserName = "新";
+            Call(m, "saveScreenToHW", again);
+            Assert.Equal(new[] { again, second }, DevClass.Devdata.Screens.Cast<Screen>());
+            Assert.Equal(1, Call(m, "isOpenScreen", second.index));
+            Assert.Equal(-1, Call(m, "isOpenScreen", 5));
+        }
+    }
+}

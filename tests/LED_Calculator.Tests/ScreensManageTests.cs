@@ -67,11 +67,7 @@ namespace LED_Calculator.Tests
 
         static List<string> Manage(MainForm m, Func<Form, DialogResult> answer)
         {
-            return Dialogs.Run(() => Raise(m, "label5_Click", null), f =>
-            {
-                if (f is ScreensManageForm) { return answer(f); }
-                return DialogResult.Yes;
-            });
+            return Dialogs.Run(() => Raise(m, "label5_Click", null), f => f is ScreensManageForm ? answer(f) : DialogResult.Yes);
         }
 
         static void Pick(Form f, int row, string button)

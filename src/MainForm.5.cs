@@ -142,6 +142,8 @@ namespace LED_Calculator
                 hwlmCal.ScreenInputHeight = DevClass.defaultScreenHeight;
             }
             trueVertionFalg = checkVertion();
+            checkBox4.Checked = hwlmCal.ResultGridColorFlag;
+            checkBox5.Checked = hwlmCal.ResultGridAllFlag;
 
             showAllMaterialsIni();
             showItemsIni(newMK);
@@ -306,7 +308,11 @@ namespace LED_Calculator
             if (count > 0 || allMK)
             {
                 int row = dataGridView1.Rows.Add(dataGridView1.Rows.Count + 1, mname, mtype, unit, price.ToString("0.00"), count.ToString(), (price * count).ToString("0.00"));
-                dataGridView1.Rows[row].DefaultCellStyle.BackColor = backColor;
+                // 序号列保留自己的颜色
+                for (int c = 1; c < dataGridView1.Columns.Count; c++)
+                {
+                    dataGridView1.Rows[row].Cells[c].Style.BackColor = backColor;
+                }
             }
         }
 

@@ -104,11 +104,12 @@ namespace LED_Calculator.Tests
         }
 
         /// <summary>
-        /// Raises a control's event handler method the way the designer wires it.
+        /// Raises a control's event (OnClick, OnDoubleClick...), so the handler the designer wired
+        /// to it runs.
         /// </summary>
-        public static void Raise(object form, string handler, object sender)
+        public static void Fire(Control control, string onEvent)
         {
-            Call(form, handler, sender, EventArgs.Empty);
+            Call(control, onEvent, EventArgs.Empty);
         }
 
         public static T Control<T>(object form, string name) where T : Control

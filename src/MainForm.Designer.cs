@@ -3910,7 +3910,6 @@ namespace LED_Calculator
             // 
             // label144
             // 
-            label144.Enabled = false;
             label144.Location = new System.Drawing.Point(3, 194);
             label144.Name = "label144";
             label144.Padding = new System.Windows.Forms.Padding(3, 0, 0, 0);
@@ -3924,7 +3923,6 @@ namespace LED_Calculator
             // 
             // label142
             // 
-            label142.Enabled = false;
             label142.Location = new System.Drawing.Point(3, 169);
             label142.Name = "label142";
             label142.Padding = new System.Windows.Forms.Padding(3, 0, 0, 0);
@@ -3951,7 +3949,6 @@ namespace LED_Calculator
             // 
             // label157
             // 
-            label157.Enabled = false;
             label157.Location = new System.Drawing.Point(3, 113);
             label157.Name = "label157";
             label157.Padding = new System.Windows.Forms.Padding(3, 0, 0, 0);

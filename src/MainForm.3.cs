@@ -407,8 +407,9 @@ namespace LED_Calculator
             getSoftVer.webUsername = DevClass.DefFendetroVersionwebUser;
             getSoftVer.webUserpass = DevClass.DefFendetroVersionwebPass;
             // A Thread can be started only once, so later calls reuse the running thread and just
-            // reset endMK and restart the poll timer.
-            if (getSoftVerThread.ThreadState == System.Threading.ThreadState.Unstarted)
+            // reset endMK and restart the poll timer. The thread is a background one, so its state
+            // is Background|Unstarted before the start: test the Unstarted bit.
+            if ((getSoftVerThread.ThreadState & System.Threading.ThreadState.Unstarted) != 0)
             {
                 getSoftVerThread.Start();
             }

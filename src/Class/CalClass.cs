@@ -2159,6 +2159,8 @@ namespace LED_Calculator.Class
                 Stream stream = response.GetResponseStream();
                 StreamReader sr = new StreamReader(stream, System.Text.Encoding.Default);
                 rstr = sr.ReadToEnd().ToString();
+                // 关闭应答，释放连接：未关闭的应答占住连接，同一地址的第三次请求会一直等到超时
+                response.Close();
             }
             catch (System.Exception we)
             {

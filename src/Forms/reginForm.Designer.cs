@@ -128,7 +128,7 @@ namespace LED_Calculator.Forms
             this.MinimizeBox = false;
             this.Name = "reginForm";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "LED计算器认证";
             this.ResumeLayout(false);
             this.PerformLayout();

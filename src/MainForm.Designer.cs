@@ -2798,9 +2798,9 @@ namespace LED_Calculator
             panel16.Controls.Add(label54);
             panel16.Controls.Add(label56);
             panel16.Controls.Add(label69);
-            panel16.Location = new System.Drawing.Point(115, 177);
+            panel16.Location = new System.Drawing.Point(2, 2);
             panel16.Name = "panel16";
-            panel16.Size = new System.Drawing.Size(28, 37);
+            panel16.Size = new System.Drawing.Size(540, 170);
             panel16.TabIndex = 3;
             // 
             // textBox4

@@ -45,8 +45,8 @@ namespace LED_Calculator.Tests
         static List<string> Import(MainForm m, DialogResult pass, Func<Form, DialogResult> dialog)
         {
             MainForm.passKind = 0;
-            for (int i = 0; i < 3; i++) { Raise(m, "label181_DoubleClick", null); }
-            return Dialogs.Run(() => Raise(m, "label43_Click", null), f => f is DataINputForm ? dialog(f) : f is PassForm ? pass : DialogResult.Cancel);
+            for (int i = 0; i < 3; i++) { ScreensManageTests.Click(m, "label181", "OnDoubleClick"); }
+            return Dialogs.Run(() => ScreensManageTests.Click(m, "label43"), f => f is DataINputForm ? dialog(f) : f is PassForm ? pass : DialogResult.Cancel);
         }
 
         static string Items(MainForm m, params string[] names)
@@ -61,11 +61,11 @@ namespace LED_Calculator.Tests
         public void ImportedCatalogueDrivesThePagesAndSurvivesARestart()
         {
             MainForm m = StartForm();
-            Import(m, DialogResult.OK, f => { Stage(f); Raise(f, "button3_Click", null); return DialogResult.None; });
+            Import(m, DialogResult.OK, f => { Stage(f); ScreensManageTests.Click(f, "button3"); return DialogResult.None; });
             Assert.Equal(1, MainForm.passKind);
             string shown = "M1 / F70-A-C1 / 边框1 / 龙骨1 / 磁脚1 / 电源1 / 箱体1 / 12接口,P10接口 / 全部,k1,k2 / T1,T2";
             Assert.Equal(shown, Items(m, Lists.Split(' ')));
-            Raise(m, "label6_Click", null);
+            ScreensManageTests.Click(m, "label6");
             Assert.Equal(new object[] { "附件1", "附件2" }, Control<DataGridView>(m, "dataGridView2").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
             Control<RadioButton>(m, "radioButton8").Checked = true;
             Assert.Equal("F70-A-C2", Items(m, "listBox2"));
@@ -143,7 +143,7 @@ namespace LED_Calculator.Tests
             MainForm.passKind = 0;
             List<string> seen = Dialogs.Run(() =>
             {
-                for (int i = 0; i < 3; i++) { Raise(m, "pictureBox1_DoubleClick", null); }
+                for (int i = 0; i < 3; i++) { ScreensManageTests.Click(m, "pictureBox1", "OnDoubleClick"); }
             }, f => f is PassForm ? DialogResult.OK : DialogResult.Yes);
             Assert.Equal("MessageBoxForm:确认清空所有显示屏么？ （操作不可恢复）", seen.Last());
             Assert.Equal(1, MainForm.passKind);
@@ -158,7 +158,7 @@ namespace LED_Calculator.Tests
             MainForm.passKind = 0;
             List<string> seen = Dialogs.Run(() =>
             {
-                for (int i = 0; i < 3; i++) { Raise(m, "label51_DoubleClick", null); }
+                for (int i = 0; i < 3; i++) { ScreensManageTests.Click(m, "label42", "OnDoubleClick"); }
             }, f => f is PassForm ? DialogResult.OK : DialogResult.Yes);
             Assert.Equal(new[] { "MessageBoxForm:要整理数据么？", "MessageBoxForm:数据整理完成！" }, seen.Skip(1));
             Assert.Equal(1, MainForm.passKind);

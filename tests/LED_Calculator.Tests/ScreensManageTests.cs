@@ -49,13 +49,19 @@ namespace LED_Calculator.Tests
 
     public class ScreensManageTests : TestHelper
     {
+        /// <summary>Clicks (or double-clicks) a control, so the handler wired to it runs.</summary>
+        public static void Click(object form, string name, string onEvent = "OnClick")
+        {
+            Fire(Control<Control>(form, name), onEvent);
+        }
+
         static Screen Act(MainForm m) { return Get<Screen>(m, "actScreen"); }
 
         /// <summary>保存当前屏 (label156) with its progress dialog answered</summary>
         static List<string> Save(MainForm m, string customer)
         {
             Control<TextBox>(m, "textBox34").Text = customer;
-            return Dialogs.Run(() => Raise(m, "label156_Click", null), f => f is pressForm ? DialogResult.OK : DialogResult.Cancel);
+            return Dialogs.Run(() => Click(m, "label156"), f => f is pressForm ? DialogResult.OK : DialogResult.Cancel);
         }
 
         static MainForm Restart(MainForm m)
@@ -67,13 +73,13 @@ namespace LED_Calculator.Tests
 
         static List<string> Manage(MainForm m, Func<Form, DialogResult> answer)
         {
-            return Dialogs.Run(() => Raise(m, "label5_Click", null), f => f is ScreensManageForm ? answer(f) : DialogResult.Yes);
+            return Dialogs.Run(() => Click(m, "label5"), f => f is ScreensManageForm ? answer(f) : DialogResult.Yes);
         }
 
         static void Pick(Form f, int row, string button)
         {
             Control<ListView>(f, "listView1").Items[row].Selected = true;
-            Raise(f, button, null);
+            Click(f, button);
         }
 
         [Fact]
@@ -83,7 +89,7 @@ namespace LED_Calculator.Tests
             Control<TextBox>(m, "textBox1").Text = "2";
             Save(m, "甲客户");
             string size = Control<Label>(m, "label368").Text;
-            Raise(m, "label6_Click", null);
+            Click(m, "label6");
             Control<TextBox>(m, "textBox1").Text = "4";
             Save(m, "乙客户");
             Assert.NotEqual(size, Control<Label>(m, "label368").Text);
@@ -92,7 +98,7 @@ namespace LED_Calculator.Tests
             Manage(m, f =>
             {
                 foreach (ListViewItem it in Control<ListView>(f, "listView1").Items) { rows.Add(it.SubItems[2].Text); }
-                Pick(f, 0, "button1_Click");
+                Pick(f, 0, "button1");
                 return DialogResult.None;
             });
             Assert.Equal(new[] { "甲客户", "乙客户" }, rows);
@@ -107,7 +113,7 @@ namespace LED_Calculator.Tests
             MainForm m = StartForm();
             Save(m, "甲客户");
             string state = null;
-            Manage(m, f => { Pick(f, 0, "button2_Click"); state = Control<ListView>(f, "listView1").Items[0].SubItems[5].Text; return DialogResult.Cancel; });
+            Manage(m, f => { Pick(f, 0, "button2"); state = Control<ListView>(f, "listView1").Items[0].SubItems[5].Text; return DialogResult.Cancel; });
             Assert.Equal("已完工", state);
             Assert.True(Act(m).endFalg);
             Assert.Equal(DateTime.Now.ToShortDateString(), Act(m).EndDate);
@@ -120,17 +126,17 @@ namespace LED_Calculator.Tests
         {
             MainForm m = StartForm();
             Save(m, "甲客户");
-            Raise(m, "label6_Click", null);
+            Click(m, "label6");
             Save(m, "乙客户");
             MainForm.screenIndex = 0;
-            List<string> seen = Manage(m, f => { Pick(f, 0, "button3_Click"); return DialogResult.Cancel; });
+            List<string> seen = Manage(m, f => { Pick(f, 0, "button3"); return DialogResult.Cancel; });
             Assert.Equal("MessageBoxForm:确认删除所选的显示屏么？（操作不可恢复）", seen[1]);
             // the deleted screen was screenIndex: the reload shows the remaining one
             Assert.Equal("乙客户", Control<TextBox>(m, "textBox34").Text);
             m = Restart(m);
             Assert.Equal(1, ((Screen)Assert.Single(DevClass.Devdata.Screens)).index);
             // the last one gone: nothing to reload, so no change flag
-            Manage(m, f => { Pick(f, 0, "button2_Click"); Pick(f, 0, "button3_Click"); return DialogResult.Cancel; });
+            Manage(m, f => { Pick(f, 0, "button2"); Pick(f, 0, "button3"); return DialogResult.Cancel; });
             Assert.False(MainForm.ScreensChangeFlag);
             Assert.Empty(CalClass.getDevsData().Screens);
         }
@@ -155,7 +161,7 @@ namespace LED_Calculator.Tests
         {
             MainForm m = StartForm();
             Save(m, "张三电子");
-            Raise(m, "label6_Click", null);
+            Click(m, "label6");
             Control<TextBox>(m, "textBox34").Text = "张三";
             Assert.Equal(new object[] { "张三电子" }, Control<ListBox>(m, "listBox3").Items.Cast<object>());
         }
@@ -173,7 +179,7 @@ namespace LED_Calculator.Tests
             // at exactly the limit the save asks no licence
             Assert.DoesNotContain(Save(m, "甲客户"), s => s.StartsWith("reginForm"));
             Assert.Equal(11, CalClass.getDevsData().Screens.Count);
-            Raise(m, "label6_Click", null);
+            Click(m, "label6");
             List<string> seen = Save(m, "乙客户");
             Assert.Equal(new[] { "MessageBoxForm:显示屏数据已改变，但已屏数量超过【评估版】限制，无法保存！请及时认证成为【正式版】" }, seen);
             Assert.Equal(11, CalClass.getDevsData().Screens.Count);
@@ -184,7 +190,7 @@ namespace LED_Calculator.Tests
         {
             MainForm m = StartForm();
             Call(m, "saveScreenToHW", Act(m));
-            Raise(m, "label6_Click", null);
+            Click(m, "label6");
             Screen second = Act(m);
             Call(m, "saveScreenToHW", second);
             Screen again = new Screen();

@@ -168,10 +168,10 @@ namespace LED_Calculator.Tests
         public void RequestPanelAcceptsOnlyTheDrawnCode()
         {
             MainForm f = StartForm();
-            Raise(f, "button1_Click", Control<Button>(f, "button9"));
-            Raise(f, "label52_Click", Control<Label>(f, "label52"));
+            Control<Button>(f, "button9").PerformClick();
+            Fire(Control<Label>(f, "label52"), "OnClick");
             Assert.True(Control<Panel>(f, "panel15").Visible);
-            Raise(f, "button5_Click", Control<Button>(f, "button5"));
+            Fire(Control<Button>(f, "button5"), "OnClick");
             string code = Get<string>(f, "noteSendCheckCode");
             TextBox textBox5 = Control<TextBox>(f, "textBox5");
             textBox5.Text = code + "0";

@@ -64,11 +64,11 @@ namespace LED_Calculator.Forms
             // 
             // Column2
             // 
+            Column2.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             Column2.HeaderText = "名称/型号";
             Column2.Name = "Column2";
             Column2.ReadOnly = true;
             Column2.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            Column2.Width = 257;
             // 
             // Column3
             // 

@@ -63,7 +63,6 @@ namespace LED_Calculator.Forms
             this.ControlBox = false;
             this.Controls.Add(label1);
             this.Controls.Add(progressBar1);
-            this.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "pressForm";
             this.ShowInTaskbar = false;

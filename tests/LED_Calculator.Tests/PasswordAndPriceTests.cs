@@ -23,7 +23,7 @@ namespace LED_Calculator.Tests
             PassForm frm = Open<PassForm>();
             MainForm.passKind = 1;
             Control<TextBox>(frm, "textBox1").Text = DevClass.DataEditPassword;
-            Raise(frm, "button1_Click", null);
+            Fire(Control<Button>(frm, "button1"), "OnClick");
             Assert.Equal(DialogResult.OK, frm.DialogResult);
         }
 
@@ -49,7 +49,7 @@ namespace LED_Calculator.Tests
             Control<TextBox>(frm, "textBox1").Text = DevClass.ScrEditPassword;
             Control<TextBox>(frm, "textBox2").Text = "new1";
             Control<TextBox>(frm, "textBox3").Text = "new1";
-            Raise(frm, "button1_Click", null);
+            Fire(Control<Button>(frm, "button1"), "OnClick");
             Assert.Equal(DialogResult.OK, frm.DialogResult);
             Assert.Equal("new1", f.Password);
         }
@@ -99,7 +99,7 @@ namespace LED_Calculator.Tests
             Assert.Equal(3, grid.Rows.Count);
             Assert.Equal("P10", grid.Rows[0].Cells[1].Value);
             grid.Rows[0].Cells[2].Value = "88";
-            Raise(grid.FindForm(), "button1_Click", null);
+            Fire(Control<Button>(grid.FindForm(), "button1"), "OnClick");
             Assert.Equal(DialogResult.OK, grid.FindForm().DialogResult);
             // label154_Click after OK, then 新建显示屏
             Set(f, "hwlmCal", CalClass.getDevsData());
@@ -118,7 +118,7 @@ namespace LED_Calculator.Tests
             DataGridView grid = OpenPrices(out md, out box);
             grid.Rows[2].Cells[2].Value = "1.2.3";
             grid.Rows[0].Cells[2].Value = "";
-            Raise(grid.FindForm(), "button1_Click", null);
+            Fire(Control<Button>(grid.FindForm(), "button1"), "OnClick");
             Assert.Equal(30f, box.Price);
             Assert.Equal(50f, md.Price);
         }

@@ -163,12 +163,15 @@ namespace LED_Calculator.Tests
         public void SaveAllStoresEveryOpenScreen()
         {
             MainForm f = StartSized();
+            // 新建显示屏 opens only after the current screen is saved.
+            Fire(Control<Label>(f, "label156"), "OnClick");
+            Assert.True(Control<Label>(f, "label6").Enabled);
             Fire(Control<Label>(f, "label6"), "OnClick");
             Control<TextBox>(f, "textBox1").Text = "2";
             Assert.True(Control<Label>(f, "label157").Enabled);
             Fire(Control<Label>(f, "label157"), "OnClick");
             DevClass saved = CalClass.getDevsData();
-            Assert.Equal(2, saved.Screens.Count);
+            Assert.Equal(new[] { 2880, 1920 }, saved.Screens.Cast<Screen>().Select(s => s.Width));
         }
     }
 }

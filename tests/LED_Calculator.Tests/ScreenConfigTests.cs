@@ -150,7 +150,7 @@ namespace LED_Calculator.Tests
         {
             MainForm f = StartForm();
             Control<TextBox>(f, "textBox34").Text = "张三";
-            Call(f, "saveScreenToHW", Get<Screen>(f, "actScreen"));
+            Fire(Control<Label>(f, "label156"), "OnClick");
             Call(f, "saveScreenToHW", Get<Screen>(f, "actScreen"));
             Assert.Single(DevClass.Devdata.Useres);
             Fire(Control<Label>(f, "label6"), "OnClick");

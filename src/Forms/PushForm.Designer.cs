@@ -58,7 +58,6 @@ namespace LED_Calculator.Forms
             this.ClientSize = new System.Drawing.Size(284, 106);
             this.Controls.Add(label1);
             this.Controls.Add(button1);
-            this.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;

@@ -165,7 +165,6 @@ namespace LED_Calculator.Forms
             this.Controls.Add(button2);
             this.Controls.Add(button3);
             this.Controls.Add(button4);
-            this.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;

@@ -65,8 +65,6 @@ namespace LED_Calculator.Tests
             Assert.Equal(1, MainForm.passKind);
             string shown = "M1 / F70-A-C1 / 边框1 / 龙骨1 / 磁脚1 / 电源1 / 箱体1 / 12接口,P10接口 / 全部,k1,k2 / T1,T2";
             Assert.Equal(shown, Items(m, Lists.Split(' ')));
-            ScreensManageTests.Click(m, "label6");
-            Assert.Equal(new object[] { "附件1", "附件2" }, Control<DataGridView>(m, "dataGridView2").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
             Control<RadioButton>(m, "radioButton8").Checked = true;
             Assert.Equal("F70-A-C2", Items(m, "listBox2"));
             Control<RadioButton>(m, "radioButton5").Checked = true;
@@ -76,7 +74,10 @@ namespace LED_Calculator.Tests
             Assert.Equal("M3", Items(m, "listBox1"));
             m.Dispose();
             DevClass.Devdata = null;
-            Assert.Equal(shown, Items(StartForm(), Lists.Split(' ')));
+            m = StartForm();
+            Assert.Equal(shown, Items(m, Lists.Split(' ')));
+            // the screen a start opens is new: it carries the extra parts
+            Assert.Equal(new object[] { "附件1", "附件2" }, Control<DataGridView>(m, "dataGridView2").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
         }
 
         [Theory]

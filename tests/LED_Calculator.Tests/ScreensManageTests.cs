@@ -49,9 +49,10 @@ namespace LED_Calculator.Tests
 
     public class ScreensManageTests : TestHelper
     {
-        /// <summary>Clicks (or double-clicks) a control, so the handler wired to it runs.</summary>
+        /// <summary>Clicks (or double-clicks) an enabled control, so the handler wired to it runs.</summary>
         public static void Click(object form, string name, string onEvent = "OnClick")
         {
+            Assert.True(Control<Control>(form, name).Enabled, name + " is disabled");
             Fire(Control<Control>(form, name), onEvent);
         }
 
@@ -189,10 +190,10 @@ namespace LED_Calculator.Tests
         public void SavingReplacesTheSameIndexElseAppends()
         {
             MainForm m = StartForm();
-            Call(m, "saveScreenToHW", Act(m));
+            Save(m, "甲客户");
             Click(m, "label6");
             Screen second = Act(m);
-            Call(m, "saveScreenToHW", second);
+            Save(m, "乙客户");
             Screen again = new Screen();
             again.UserName = "新";
             Call(m, "saveScreenToHW", again);

@@ -97,7 +97,7 @@ namespace LED_Calculator.Forms
             // columnHeader1
             // 
             columnHeader1.Text = "数据";
-            columnHeader1.Width = 80;
+            columnHeader1.Width = 90;
             // 
             // columnHeader2
             // 
@@ -107,12 +107,12 @@ namespace LED_Calculator.Forms
             // columnHeader3
             // 
             columnHeader3.Text = "现有";
-            columnHeader3.Width = 65;
+            columnHeader3.Width = 68;
             // 
             // columnHeader4
             // 
             columnHeader4.Text = "待导入";
-            columnHeader4.Width = 65;
+            columnHeader4.Width = 68;
             // 
             // button1
             // 
@@ -170,7 +170,7 @@ namespace LED_Calculator.Forms
             this.MinimizeBox = false;
             this.Name = "DataINputForm";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "数据导入";
             this.Load += new System.EventHandler(DataINputForm_Load);
             this.ResumeLayout(false);

@@ -69,7 +69,7 @@ namespace LED_Calculator.Forms
             // columnHeader2
             // 
             columnHeader2.Text = "显示屏名称";
-            columnHeader2.Width = 180;
+            columnHeader2.Width = 200;
             // 
             // columnHeader3
             // 
@@ -148,7 +148,7 @@ namespace LED_Calculator.Forms
             this.MinimizeBox = false;
             this.Name = "ScreensManageForm";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "显示屏管理";
             this.Load += new System.EventHandler(ScreensManageForm_Load);
             this.ResumeLayout(false);

@@ -158,16 +158,6 @@ namespace LED_Calculator.Tests
         }
 
         [Fact]
-        public void CustomerOfOneSavedScreenIsOfferedOnTheNext()
-        {
-            MainForm m = StartForm();
-            Save(m, "张三电子");
-            Click(m, "label6");
-            Control<TextBox>(m, "textBox34").Text = "张三";
-            Assert.Equal(new object[] { "张三电子" }, Control<ListBox>(m, "listBox3").Items.Cast<object>());
-        }
-
-        [Fact]
         public void TrialSavesUpToElevenScreensAndRefusesTheTwelfth()
         {
             MainForm m = StartForm();

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using LED_Calculator.Class;
-using LED_Calculator.Forms;
 using Screen = LED_Calculator.Class.Screen;
 
 namespace LED_Calculator

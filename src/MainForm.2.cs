@@ -214,7 +214,8 @@ namespace LED_Calculator
                     fls = 0;
                 }
                 actScreen.Controlor.Price = fls;
-                showScreenMaterialsGrid(actScreen, hwlmCal.ResultGridColorFlag, hwlmCal.ResultGridAllFlag);
+                actScreen.sumPrice = showScreenMaterialsGrid(actScreen, hwlmCal.ResultGridColorFlag, hwlmCal.ResultGridAllFlag);
+                showScreenInfo(actScreen);
                 // Passing null clears the controller detail labels, because a controller typed in
                 // by hand has no port or dot data.
                 showSelectControlorInfo(null);
@@ -249,6 +250,8 @@ namespace LED_Calculator
         /// <param name="commPortName">当前选择的PC端口</param>
         private void showControlorsList(string commPortName)
         {
+            // 选择其他卡时，保留手工输入的控制卡
+            if (radioButton25.Checked) { return; }
             // Only controllers that match the screen colour, the pixel size, the module port type
             // and the PC port are listed.
             string[] ctlname = CalClass.getControlorList(hwlmCal.Controlors, actScreen.sColor, actScreen.wDots, actScreen.hDots, actModule.PortType, commPortName);
@@ -273,6 +276,7 @@ namespace LED_Calculator
                 actScreen.Controlor = new Material();
                 actScreen.Controlor = CalClass.getScreenControlorByControlor(actControlor);
                 showSelectControlorInfo(actControlor);
+                actScreen.sumPrice = showScreenMaterialsGrid(actScreen, hwlmCal.ResultGridColorFlag, hwlmCal.ResultGridAllFlag);
             }
         }
 
@@ -290,7 +294,8 @@ namespace LED_Calculator
             actScreen.Controlor = CalClass.getScreenControlorByControlor(actControlor);
             showSelectControlorInfo(actControlor);
             //　改变实时出现的菜单
-            showScreenMaterialsGrid(actScreen, hwlmCal.ResultGridColorFlag, hwlmCal.ResultGridAllFlag);
+            actScreen.sumPrice = showScreenMaterialsGrid(actScreen, hwlmCal.ResultGridColorFlag, hwlmCal.ResultGridAllFlag);
+            showScreenInfo(actScreen);
             IsActscreenEdit = true;
         }
 

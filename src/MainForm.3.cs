@@ -214,7 +214,8 @@ namespace LED_Calculator
             IsActscreenEdit = true;
             actScreen.Controlor.mName = textBox35.Text.Trim();
             actScreen.Controlor.mType = textBox35.Text.Trim();
-            showScreenMaterialsGrid(actScreen,hwlmCal.ResultGridColorFlag,hwlmCal.ResultGridAllFlag);
+            actScreen.sumPrice = showScreenMaterialsGrid(actScreen,hwlmCal.ResultGridColorFlag,hwlmCal.ResultGridAllFlag);
+            showScreenInfo(actScreen);
         }
 
         private void textBox36_TextChanged(object sender, EventArgs e)
@@ -230,7 +231,8 @@ namespace LED_Calculator
                 pnm = 0;
             }
             actScreen.Controlor.Price = pnm;
-            showScreenMaterialsGrid(actScreen, hwlmCal.ResultGridColorFlag, hwlmCal.ResultGridAllFlag);
+            actScreen.sumPrice = showScreenMaterialsGrid(actScreen, hwlmCal.ResultGridColorFlag, hwlmCal.ResultGridAllFlag);
+            showScreenInfo(actScreen);
 
         }
 

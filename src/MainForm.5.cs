@@ -196,6 +196,7 @@ namespace LED_Calculator
         {
             actModule = CalClass.findModuleByName(hwlmCal.Modules, listBox1.Text);
             actScreen.Module.mName = actModule.mType;
+            actScreen.Module.mType = actModule.mType;
             actScreen.Module.Price = actModule.Price;
             actScreen.Module.Value = actModule.DotSpace;
             actScreen.Module.ValueW = actModule.WidthDots;

@@ -1824,6 +1824,7 @@ namespace LED_Calculator.Class
             if (mod != null)
             {
                 rscreen.Module.mName = mod.mType;
+                rscreen.Module.mType = mod.mType;
                 rscreen.Module.Price = mod.Price;
                 rscreen.Module.Value = mod.DotSpace;
                 rscreen.Module.ValueW = mod.WidthDots;
@@ -1874,6 +1875,7 @@ namespace LED_Calculator.Class
                 mtl = (Material)hwlmCal.Frames[0];
                 rscreen.Frame.Price = mtl.Price;
                 rscreen.Frame.Value = mtl.Value;
+                rscreen.Frame.Unit = mtl.Unit;
             }
             else
             {
@@ -1888,6 +1890,7 @@ namespace LED_Calculator.Class
                 rscreen.Keel.mType = mtl.mType;
                 rscreen.Keel.Price = mtl.Price;
                 rscreen.Keel.Value = mtl.Value;
+                rscreen.Keel.Unit = mtl.Unit;
             }
             else
             {
@@ -1902,6 +1905,7 @@ namespace LED_Calculator.Class
                 mtl = (Material)hwlmCal.MagneticFeet[0];
                 rscreen.MagneticFoot.mType =mtl.mType;
                 rscreen.MagneticFoot.Price = mtl.Price;
+                rscreen.MagneticFoot.Unit = mtl.Unit;
             }
             else
             {
@@ -1916,6 +1920,7 @@ namespace LED_Calculator.Class
                 rscreen.Power.mType = mtl.mType;
                 rscreen.Power.Value = mtl.Value;
                 rscreen.Power.Price = mtl.Price;
+                rscreen.Power.Unit = mtl.Unit;
             }
             else
             {
@@ -1930,6 +1935,7 @@ namespace LED_Calculator.Class
                 mtl = (Material)hwlmCal.Boxes[0];
                 rscreen.Box.mType = mtl.mType;
                 rscreen.Box.Price = mtl.Price;
+                rscreen.Box.Unit = mtl.Unit;
             }
             else
             {

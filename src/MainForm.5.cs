@@ -343,6 +343,15 @@ namespace LED_Calculator
         }
 
         /// <summary>
+        /// 单元格编辑框中输入的键也由dataGridView2_KeyPress检查
+        /// </summary>
+        private void dataGridView2_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            e.Control.KeyPress -= dataGridView2_KeyPress;
+            e.Control.KeyPress += dataGridView2_KeyPress;
+        }
+
+        /// <summary>
         /// 修改附件数量
         /// </summary>
         private void dataGridView2_CellValueChanged(object sender, DataGridViewCellEventArgs e)

@@ -2578,6 +2578,7 @@ namespace LED_Calculator
             dataGridView2.TabIndex = 4;
             dataGridView2.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(dataGridView2_CellValueChanged);
             dataGridView2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(dataGridView2_KeyPress);
+            dataGridView2.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(dataGridView2_EditingControlShowing);
             // 
             // Column8
             // 

@@ -737,8 +737,9 @@ namespace LED_Calculator.Class
             {
                 try
                 {
-                    int cw = pw / mw;
-                    int ch = ph / mh;
+                    // 模组数按四舍五入：mw、mh是取整的模组尺寸，整除会少一个
+                    int cw = Convert.ToInt32((float)pw / mw);
+                    int ch = Convert.ToInt32((float)ph / mh);
                     float dbh = h - ch;
                     dbh = dbh / (float)ph;
 

@@ -1215,6 +1215,7 @@ namespace LED_Calculator
             }
             // After filtering, the last matching port is preselected.
             int indexint = listBox9.Items.Count;
+            label128.Text = indexint.ToString();
             if (indexint > 0)
             {
                 listBox9.SelectedIndex = indexint - 1;

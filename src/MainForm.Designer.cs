@@ -4500,7 +4500,7 @@ namespace LED_Calculator
             // 
             label128.Font = new System.Drawing.Font("Arial", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             label128.ForeColor = System.Drawing.Color.MediumBlue;
-            label128.Location = new System.Drawing.Point(127, 17);
+            label128.Location = new System.Drawing.Point(123, 17);
             label128.Name = "label128";
             label128.Size = new System.Drawing.Size(36, 16);
             label128.TabIndex = 9;

@@ -717,6 +717,7 @@ namespace LED_Calculator
 					// port's picture.
 					listBox9.SelectedIndex=0;
 				}
+				label128.Text = listBox9.Items.Count.ToString();
 			}
 			else
 			{

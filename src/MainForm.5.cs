@@ -133,7 +133,14 @@ namespace LED_Calculator
             if (hwlmCal.Informations == null) { hwlmCal.Informations = new ArrayList(); }
             if (hwlmCal.InformationKinds == null) { hwlmCal.InformationKinds = new ArrayList(); }
             if (hwlmCal.Useres == null) { hwlmCal.Useres = new ArrayList(); }
-            if (hwlmCal.Modules.Count == 0) { hwlmCal.Modules.Add(new Module()); }
+            if (hwlmCal.Modules.Count == 0)
+            {
+                // 内置的单元板，第一个显示屏用它的应用场合和颜色，才能列出并选中它
+                Module md = new Module();
+                hwlmCal.Modules.Add(md);
+                hwlmCal.ScreenDefKind = md.Kind;
+                hwlmCal.ScreenDefColor = md.mColor;
+            }
             if (hwlmCal.DataPorts.Count == 0) { hwlmCal.DataPorts.Add(Method.getIniPort()); }
             if (hwlmCal.ScreenInputWidth == 0 && hwlmCal.ScreenInputHeight == 0)
             {

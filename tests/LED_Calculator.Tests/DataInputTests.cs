@@ -63,6 +63,8 @@ namespace LED_Calculator.Tests
             MainForm m = StartForm();
             Import(m, DialogResult.OK, f => { Stage(f); ScreensManageTests.Click(f, "button3"); return DialogResult.None; });
             Assert.Equal(1, MainForm.passKind);
+            // a start without data file shows the built-in 半户外 module's screen
+            Control<RadioButton>(m, "radioButton1").Checked = true;
             string shown = "M1 / F70-A-C1 / 边框1 / 龙骨1 / 磁脚1 / 电源1 / 箱体1 / 12接口,P10接口 / 全部,k1,k2 / T1,T2";
             Assert.Equal(shown, Items(m, Lists.Split(' ')));
             Control<RadioButton>(m, "radioButton8").Checked = true;
@@ -75,6 +77,7 @@ namespace LED_Calculator.Tests
             m.Dispose();
             DevClass.Devdata = null;
             m = StartForm();
+            Control<RadioButton>(m, "radioButton1").Checked = true;
             Assert.Equal(shown, Items(m, Lists.Split(' ')));
             // the screen a start opens is new: it carries the extra parts
             Assert.Equal(new object[] { "附件1", "附件2" }, Control<DataGridView>(m, "dataGridView2").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));

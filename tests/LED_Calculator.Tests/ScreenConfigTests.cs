@@ -1,4 +1,6 @@
+using System;
 using System.Collections;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -50,6 +52,9 @@ namespace LED_Calculator.Tests
             Assert.True(s.sumPrice > 81 * 45.5f);
             Assert.Same(DevClass.Devdata, Get<DevClass>(f, "zenratraCal"));
             Assert.Same(DevClass.Devdata, Get<DevClass>(f, "hwlmCal"));
+            // the built-in module is listed and shown
+            Assert.Equal(1, Control<ListBox>(f, "listBox1").Items.Count);
+            Assert.Equal("45.50", Control<Label>(f, "label139").Text);
         }
 
         [Fact]
@@ -88,6 +93,26 @@ namespace LED_Calculator.Tests
             float price = s.sumPrice;
             Control<TextBox>(f, "textBox11").Text = "2";
             Assert.Equal(price + 2 * s.Box.Price, s.sumPrice, 1);
+        }
+
+        [Fact]
+        public void PreviewShowsTheScreensModuleCount()
+        {
+            DevClass dev = new DevClass();
+            Module md = NewModule("P7.62", DevClass.ScreenKind.室内, 7.62f, 100);
+            md.WidthDots = 64;
+            md.HeightDots = 32;
+            dev.Modules = new ArrayList { md };
+            CalClass.saveDevsData(dev);
+            MainForm f = StartSized("3", "1.3");
+            Screen s = Get<Screen>(f, "actScreen");
+            Assert.Equal(new[] { 6, 5 }, new[] { s.wModels, s.hModels });
+            // the grid lines between modules: one fewer than the modules across and down
+            Bitmap img = (Bitmap)Control<PictureBox>(f, "pictureBox9").Image;
+            Func<int, int, bool> line = (x, y) => img.GetPixel(x, y).ToArgb() == Color.DimGray.ToArgb();
+            int across = Enumerable.Range(0, img.Height).Max(y => Enumerable.Range(1, img.Width - 1).Count(x => line(x, y) && !line(x - 1, y)));
+            int down = Enumerable.Range(0, img.Width).Max(x => Enumerable.Range(1, img.Height - 1).Count(y => line(x, y) && !line(x, y - 1)));
+            Assert.Equal(new[] { 5, 4 }, new[] { across, down });
         }
 
         [Fact]
@@ -165,7 +190,7 @@ namespace LED_Calculator.Tests
             TextBox name = Control<TextBox>(f, "textBox33");
             name.Text = "x";
             Fire(name, "OnDoubleClick");
-            Assert.Equal("室内_单基色_P10_2.93×1.49", name.Text);
+            Assert.Equal("半户外_单基色_P10_2.93×1.49", name.Text);
         }
 
         [Fact]
@@ -184,6 +209,9 @@ namespace LED_Calculator.Tests
             CalClass.saveDevsData(dev);
             MainForm f = StartForm();
             Assert.Equal(new object[] { "12接口" }, Control<ListBox>(f, "listBox9").Items.Cast<object>());
+            Assert.Equal("1", Control<Label>(f, "label128").Text);
+            Control<TextBox>(f, "textBox13").Text = "x";
+            Assert.Equal("0", Control<Label>(f, "label128").Text);
             Assert.NotNull(Control<PictureBox>(f, "pictureBox4").Image);
             ComboBox kinds = Control<ComboBox>(f, "comboBox21");
             Assert.Equal(new object[] { "全部", "安装", "维修" }, kinds.Items.Cast<object>());

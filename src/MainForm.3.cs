@@ -144,7 +144,8 @@ namespace LED_Calculator
 
         }
 
-        private void saveScreenToHW(Screen scrn)
+        /// <returns>假：评估版未获认证，没有保存</returns>
+        private bool saveScreenToHW(Screen scrn)
         {
             bool Screenisset = false;
             int Screenindex = 0;
@@ -158,7 +159,7 @@ namespace LED_Calculator
                 if (frm.ShowDialog() != DialogResult.OK)
                 {
                     MessageBox.Show("LED计算器未获认证，无法继续保存！", DevClass.LEDPrompt);
-                    return;
+                    return false;
                 }
             }
             // Screenindex ends as the list position of the matching index; without a match it
@@ -184,10 +185,14 @@ namespace LED_Calculator
                 tempInHeight = Convert.ToSingle(textBox2.Text.Trim());
             }
             catch { tempInHeight = 3f; }
-            scrn.inWidth = tempInWidth;
-            scrn.inHeight = tempInHeight;
-            hwlmCal.ScreenInputWidth = tempInWidth;
-            hwlmCal.ScreenInputHeight = tempInHeight;
+            // 屏宽、屏高框中是当前显示屏的尺寸
+            if (scrn == actScreen)
+            {
+                scrn.inWidth = tempInWidth;
+                scrn.inHeight = tempInHeight;
+                hwlmCal.ScreenInputWidth = tempInWidth;
+                hwlmCal.ScreenInputHeight = tempInHeight;
+            }
             if (Screenisset)
             {
                 // Replacing in place keeps the screen's position in the list.
@@ -207,6 +212,7 @@ namespace LED_Calculator
                 hwlmCal.Useres.Add(user);
             }
             IsActscreenEdit = false;
+            return true;
         }
 
         private void textBox35_TextChanged(object sender, EventArgs e)
@@ -683,9 +689,10 @@ namespace LED_Calculator
                 frm.ShowDialog();
                 foreach (Screen scr in openScreens)
                 {
-                    if ((scr.wModels != 0) && (scr.hModels != 0))
+                    // 评估版第一次未获认证就停止，不再为其余的显示屏询问
+                    if ((scr.wModels != 0) && (scr.hModels != 0) && !saveScreenToHW(scr))
                     {
-                        saveScreenToHW(scr);
+                        break;
                     }
                 }
                 CalClass.saveDevsData(hwlmCal);

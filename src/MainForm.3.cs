@@ -511,6 +511,7 @@ namespace LED_Calculator
                 actScreen = new Screen();
                 actScreen = (Screen)openScreens[newindex];
                 showScreenAllInfo(actScreen);
+                showScreenInputSize(actScreen);
                 label112.Enabled = !actScreen.newFlag;
             }
         }
@@ -602,6 +603,17 @@ namespace LED_Calculator
                     showOpenScreensList(openScreens.Count);
                 }
                 showScreenAllInfo(actScreen);
+                showScreenInputSize(actScreen);
+            }
+            // 对话框中删除的显示屏也不再打开
+            foreach (int idx in frm.DeletedIndexes)
+            {
+                int openindex = isOpenScreen(idx);
+                if (openindex >= 0)
+                {
+                    openScreens.RemoveAt(openindex);
+                    showOpenScreensList(isOpenScreen(actScreen.index));
+                }
             }
             // Runs whether or not the dialog returned OK, reloading the active screen from saved
             // data.
@@ -611,7 +623,7 @@ namespace LED_Calculator
                 actScreen = new Screen();
                 actScreen = CalClass.getScreenByIndex(hwlmCal.Screens, screenIndex);
                 showScreenAllInfo(actScreen);
-                screenCalFlag = false;
+                showScreenInputSize(actScreen);
             }
         }
 

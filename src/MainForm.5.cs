@@ -242,6 +242,17 @@ namespace LED_Calculator
         }
 
         /// <summary>
+        /// 成为当前显示屏时，屏宽、屏高框显示此屏自己的输入尺寸，不重新计算
+        /// </summary>
+        private void showScreenInputSize(Screen scr)
+        {
+            screenCalFlag = false;
+            textBox1.Text = scr.inWidth.ToString();
+            textBox2.Text = scr.inHeight.ToString();
+            screenCalFlag = true;
+        }
+
+        /// <summary>
         /// 最小化时隐藏到托盘图标
         /// </summary>
         private void MainForm_SizeChanged(object sender, EventArgs e)

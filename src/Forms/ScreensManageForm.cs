@@ -14,7 +14,13 @@ namespace LED_Calculator.Forms
         public ScreensManageForm()
         {
             InitializeComponent();
+            DeletedIndexes = new ArrayList();
         }
+
+        /// <summary>
+        /// 已删除的显示屏的序号，主窗体关闭它们
+        /// </summary>
+        public ArrayList DeletedIndexes { get; private set; }
 
         private void ScreensManageForm_Load(object sender, EventArgs e)
         {
@@ -120,6 +126,7 @@ namespace LED_Calculator.Forms
             ArrayList scrs = DevClass.Devdata.Screens;
             scrs.Remove(CalClass.getScreenByIndex(scrs, index));
             CalClass.saveDevsData(DevClass.Devdata);
+            DeletedIndexes.Add(index);
             if (scrs.Count > 0)
             {
                 // 主窗体重新读取的第screenIndex号屏必须仍已保存，否则得到的是空屏

@@ -629,7 +629,6 @@ namespace LED_Calculator
 
         private void label6_Click(object sender, EventArgs e)
         {
-            IsActscreenEdit = false;
             showItemsIni(true);
         }
 

@@ -151,9 +151,9 @@ namespace LED_Calculator
             int Screenindex = 0;
             int tempScrnindex = scrn.index;
             int availScreensCount = CalClass.getAvialScreensCount(hwlmCal.Screens);
-            // The gate opens only when the count is strictly above MaxScreensInTestVersion;
-            // cancelling the dialog aborts the save before the list is touched.
-            if (availScreensCount > DevClass.MaxScreensInTestVersion && !trueVertionFalg)
+            // The gate opens once the count reaches MaxScreensInTestVersion; cancelling the
+            // dialog aborts the save before the list is touched.
+            if (availScreensCount >= DevClass.MaxScreensInTestVersion && !trueVertionFalg)
             {
                 reginForm frm = new reginForm();
                 if (frm.ShowDialog() != DialogResult.OK)
@@ -643,9 +643,9 @@ namespace LED_Calculator
                     if (!trueVertionFalg)
                     {
                         int availScreensCount = CalClass.getAvialScreensCount(hwlmCal.Screens);
-                        // Strictly above the limit blocks saving here, matching the gate in
+                        // Reaching the limit blocks saving here, matching the gate in
                         // saveScreenToHW.
-                        if (availScreensCount > DevClass.MaxScreensInTestVersion)
+                        if (availScreensCount >= DevClass.MaxScreensInTestVersion)
                         {
                             MessageBox.Show("显示屏数据已改变，但已屏数量超过【评估版】限制，无法保存！请及时认证成为【正式版】", DevClass.LEDPrompt);
                         }
@@ -685,7 +685,7 @@ namespace LED_Calculator
             bool MK = trueVertionFalg;
             if (!MK)
             {
-                if (CalClass.getAvialScreensCount(hwlmCal.Screens) > DevClass.MaxScreensInTestVersion)
+                if (CalClass.getAvialScreensCount(hwlmCal.Screens) >= DevClass.MaxScreensInTestVersion)
                 {
                     MessageBox.Show("显示屏数量超过【评估版】限制，无法保存！请及时认证成为【正式版】", DevClass.LEDPrompt);
                 }

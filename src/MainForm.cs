@@ -988,8 +988,8 @@ namespace LED_Calculator
 						{
 							int screencount = CalClass.getAvialScreensCount(zenratraCal.Screens);
 							// The trial edition stops saving once the available-screen count
-							// exceeds the limit.
-							if (screencount>DevClass.MaxScreensInTestVersion)
+							// reaches the limit.
+							if (screencount>=DevClass.MaxScreensInTestVersion)
 							{
 								MessageBox.Show("显示屏数量超过【评估版】限制，无法保存！请及时认证成为【正式版】", DevClass.LEDPrompt);
 							}

@@ -718,6 +718,8 @@ namespace LED_Calculator
             {
                 //打开打印预览窗体
                 printPreviewDialog1.Document = printDocument1;
+                // 预览和打印共用printDocument1，每次使用前设置各自的打印控制器
+                printDocument1.PrintController = new PreviewPrintController();
                 printPreviewDialog1.TopLevel = true;
                 Form frm = printPreviewDialog1;
                 frm.WindowState = FormWindowState.Maximized;
@@ -1272,6 +1274,7 @@ namespace LED_Calculator
         {
             printDocumentSet();
             printDialog1.Document = printDocument1;
+            printDocument1.PrintController = new StandardPrintController();
             try
             {
                 if (printDialog1.ShowDialog() == DialogResult.OK)

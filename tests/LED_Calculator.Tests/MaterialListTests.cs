@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -38,17 +39,47 @@ namespace LED_Calculator.Tests
             return grid.Rows.Cast<DataGridViewRow>().Sum(r => float.Parse((string)r.Cells[column].Value));
         }
 
+        static Controlor Ctl(string name, float price)
+        {
+            ColorDots dots = new ColorDots { OneColorDots = 1000000, OneColorWMaxDots = 2000, OneColorHMaxDots = 2000 };
+            return new Controlor { Serial = "F80", Type = "A", Name = name, Price = price, OneColorFlag = true, ColorDots = dots, CommPorts = new ArrayList { new CommPort { Name = "RS232" } }, DataPorts = new ArrayList() };
+        }
+
         [Fact]
         public void GridRowsAddUpToTheTotals()
         {
+            DevClass dev = new DevClass();
+            dev.Modules = new ArrayList { new Module { mType = "P10-R", Kind = DevClass.ScreenKind.室内 } };
+            dev.Controlors = new ArrayList { Ctl("C1", 50), Ctl("C2", 150) };
+            Material frame = NewPart("边框", 18, 0);
+            frame.Unit = "米";
+            dev.Frames = new ArrayList { frame };
+            CalClass.saveDevsData(dev);
             MainForm f = StartSized();
             Screen s = Get<Screen>(f, "actScreen");
             DataGridView grid = Control<DataGridView>(f, "dataGridView1");
-            Assert.Equal("单元板", grid.Rows[0].Cells[1].Value);
-            Assert.Equal(s.sumPrice, GridSum(grid, 6), 1);
+            Assert.Equal(new object[] { "单元板", "P10-R" }, new[] { grid.Rows[0].Cells[1].Value, grid.Rows[0].Cells[2].Value });
+            Assert.Equal(new object[] { "边框", "米" }, new[] { grid.Rows[4].Cells[1].Value, grid.Rows[4].Cells[3].Value });
             Assert.Equal(s.sumPrice.ToString("￥#,##0.00"), Control<Label>(f, "label111").Text);
-            Assert.Equal(s.sumPrice.ToString("￥###,##0.00"), Control<Label>(f, "label131").Text);
             Assert.Equal(CalClass.NumToCNum((decimal)s.sumPrice), Control<Label>(f, "label110").Text);
+            // after each controller change and recalculation the screen's total and the top bar follow the grid
+            Action same = () =>
+            {
+                Assert.Equal(GridSum(grid, 6), s.sumPrice, 1);
+                Assert.Equal(s.sumPrice.ToString("￥###,##0.00"), Control<Label>(f, "label131").Text);
+            };
+            same();
+            Control<ListBox>(f, "listBox2").SelectedIndex = 1;
+            Assert.Equal(150, s.Controlor.Price);
+            same();
+            Control<RadioButton>(f, "radioButton25").Checked = true;
+            Control<TextBox>(f, "textBox35").Text = "MyCard9";
+            Control<TextBox>(f, "textBox36").Text = "250";
+            same();
+            // 其他卡 stays chosen: the typed card is kept
+            Control<TextBox>(f, "textBox1").Text = "2";
+            Assert.Equal("MyCard9", s.Controlor.mName);
+            same();
         }
 
         [Fact]
@@ -103,6 +134,14 @@ namespace LED_Calculator.Tests
             KeyPressEventArgs letter = new KeyPressEventArgs('x');
             Call(grid, "OnKeyPress", letter);
             Assert.True(letter.Handled);
+            // keys typed into the cell's editing box are checked too
+            Fire(Control<Button>(f, "button27"), "OnClick");
+            grid.CurrentCell = grid.Rows[0].Cells[5];
+            grid.BeginEdit(true);
+            KeyPressEventArgs typed = new KeyPressEventArgs('z');
+            Call(grid.EditingControl, "OnKeyPress", typed);
+            Assert.True(typed.Handled);
+            grid.CancelEdit();
 
             float before = s.sumPrice;
             grid.Rows[0].Cells[5].Value = "2";
@@ -111,7 +150,8 @@ namespace LED_Calculator.Tests
             Assert.Equal(s.sumPrice.ToString("￥###,##0.00"), Control<Label>(f, "label131").Text);
             Assert.Equal(0, ((Material)DevClass.Devdata.Annexations[0]).Count);
 
-            Fire(Control<Label>(f, "label6"), "OnClick");
+            // the edited screen is not dropped without a word
+            Assert.Equal(new[] { "MessageBoxForm:当前编辑的显示屏数据已改动，需要保存么？" }, Dialogs.Run(() => Fire(Control<Label>(f, "label6"), "OnClick"), m => DialogResult.No));
             Screen next = Get<Screen>(f, "actScreen");
             Assert.NotSame(s, next);
             Assert.Equal(0, ((Material)next.Materials[0]).Count);
@@ -134,6 +174,22 @@ namespace LED_Calculator.Tests
                 Assert.False(ev.HasMorePages);
                 Assert.Contains(Enumerable.Range(0, 826), y => page.GetPixel(500, y).ToArgb() != Color.White.ToArgb());
             }
+            // printing after a preview prints rather than previews
+            Dialogs.Run(() => Fire(Control<Label>(f, "label127"), "OnClick"), d =>
+            {
+                // the preview's pages are made when it is first painted (without a printer Mono says so)
+                if (d is PrintPreviewDialog)
+                {
+                    using (Bitmap img = new Bitmap(10, 10))
+                    using (Graphics g = Graphics.FromImage(img))
+                    {
+                        Call(((PrintPreviewDialog)d).PrintPreviewControl, "OnPaint", new PaintEventArgs(g, new Rectangle(0, 0, 10, 10)));
+                    }
+                }
+                return DialogResult.Cancel;
+            });
+            Dialogs.Run(() => Fire(Control<Label>(f, "label142"), "OnClick"), d => DialogResult.Cancel);
+            Assert.IsType<StandardPrintController>(doc.PrintController);
         }
 
         [Fact]
@@ -172,6 +228,7 @@ namespace LED_Calculator.Tests
             Fire(Control<Label>(f, "label157"), "OnClick");
             DevClass saved = CalClass.getDevsData();
             Assert.Equal(new[] { 2880, 1920 }, saved.Screens.Cast<Screen>().Select(s => s.Width));
+            Assert.Equal(new[] { 3f, 2f }, saved.Screens.Cast<Screen>().Select(s => s.inWidth));
         }
     }
 }

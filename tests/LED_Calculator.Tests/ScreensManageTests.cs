@@ -106,6 +106,10 @@ namespace LED_Calculator.Tests
             Assert.Equal("甲客户", Control<TextBox>(m, "textBox34").Text);
             Assert.Equal(size, Control<Label>(m, "label368").Text);
             Assert.Equal(2, Get<ArrayList>(m, "openScreens").Count);
+            // the active screen's own size is in the boxes
+            Assert.Equal("2", Control<TextBox>(m, "textBox1").Text);
+            Control<ListView>(m, "listView1").Items[0].Selected = true;
+            Assert.Equal("4", Control<TextBox>(m, "textBox1").Text);
         }
 
         [Fact]
@@ -134,6 +138,11 @@ namespace LED_Calculator.Tests
             Assert.Equal("MessageBoxForm:确认删除所选的显示屏么？（操作不可恢复）", seen[1]);
             // the deleted screen was screenIndex: the reload shows the remaining one
             Assert.Equal("乙客户", Control<TextBox>(m, "textBox34").Text);
+            Assert.Equal(new[] { 1 }, Get<ArrayList>(m, "openScreens").Cast<Screen>().Select(s => s.index));
+            Assert.Equal(1, Control<ListView>(m, "listView1").Items.Count);
+            // the screen shown is not finished: its edits are calculated
+            Control<TextBox>(m, "textBox1").Text = "5";
+            Assert.Equal(5, Act(m).inWidth);
             m = Restart(m);
             Assert.Equal(1, ((Screen)Assert.Single(DevClass.Devdata.Screens)).index);
             // the last one gone: nothing to reload, so no change flag
@@ -158,22 +167,26 @@ namespace LED_Calculator.Tests
         }
 
         [Fact]
-        public void TrialSavesUpToElevenScreensAndRefusesTheTwelfth()
+        public void TrialSavesUpToTenScreensAndRefusesTheEleventh()
         {
             MainForm m = StartForm();
-            for (int i = 1; i <= DevClass.MaxScreensInTestVersion; i++)
+            for (int i = 1; i < DevClass.MaxScreensInTestVersion; i++)
             {
                 Screen s = new Screen();
                 s.index = i;
+                s.wModels = s.hModels = 1;
                 DevClass.Devdata.Screens.Add(s);
             }
-            // at exactly the limit the save asks no licence
-            Assert.DoesNotContain(Save(m, "甲客户"), s => s.StartsWith("reginForm"));
-            Assert.Equal(11, CalClass.getDevsData().Screens.Count);
+            // 保存所有屏 with the new screen and two saved ones open: one below the limit the first
+            // save asks no licence, the next reaches the limit and stops at the first refusal
+            Get<ArrayList>(m, "openScreens").AddRange(DevClass.Devdata.Screens.GetRange(0, 2));
+            List<string> all = Dialogs.Run(() => Click(m, "label157"), f => f is pressForm ? DialogResult.OK : DialogResult.Cancel);
+            Assert.Single(all, s => s.StartsWith("reginForm"));
+            Assert.Equal(10, CalClass.getDevsData().Screens.Count);
             Click(m, "label6");
             List<string> seen = Save(m, "乙客户");
             Assert.Equal(new[] { "MessageBoxForm:显示屏数据已改变，但已屏数量超过【评估版】限制，无法保存！请及时认证成为【正式版】" }, seen);
-            Assert.Equal(11, CalClass.getDevsData().Screens.Count);
+            Assert.Equal(10, CalClass.getDevsData().Screens.Count);
         }
 
         [Fact]

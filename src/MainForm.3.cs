@@ -612,8 +612,11 @@ namespace LED_Calculator
                 if (openindex >= 0)
                 {
                     openScreens.RemoveAt(openindex);
-                    showOpenScreensList(isOpenScreen(actScreen.index));
                 }
+            }
+            if (frm.DeletedIndexes.Count > 0)
+            {
+                showOpenScreensList(isOpenScreen(actScreen.index));
             }
             // Runs whether or not the dialog returned OK, reloading the active screen from saved
             // data.

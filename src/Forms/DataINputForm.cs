@@ -179,7 +179,8 @@ namespace LED_Calculator.Forms
             }
             foreach (DataPort dp in inDataPorts)
             {
-                putPart(dev.DataPorts, findSameDataPortByName(dev.DataPorts, dp.Name), dp);
+                // findDataPortByName takes the list's text, the name with 接口 after it
+                putPart(dev.DataPorts, dev.DataPorts.IndexOf(CalClass.findDataPortByName(dev.DataPorts, dp.Name + "接口")), dp);
             }
             foreach (Information inf in inInformations)
             {
@@ -204,23 +205,6 @@ namespace LED_Calculator.Forms
             {
                 parts.Add(part);
             }
-        }
-
-        /// <summary>
-        /// 同名数据接口的位置，没有时为条目数
-        /// </summary>
-        private static int findSameDataPortByName(ArrayList DataPorts, string ptname)
-        {
-            int idx = 0;
-            foreach (DataPort dp in DataPorts)
-            {
-                if (dp.Name == ptname)
-                {
-                    break;
-                }
-                idx++;
-            }
-            return idx;
         }
 
         /// <summary>

@@ -625,6 +625,19 @@ namespace LED_Calculator
                 hwlmCal = CalClass.getDevsData();
                 actScreen = new Screen();
                 actScreen = CalClass.getScreenByIndex(hwlmCal.Screens, screenIndex);
+                actScreen.newFlag = false;
+                // 重新读取的屏取代打开表中的旧副本（未打开则加入打开表）
+                int openindex = isOpenScreen(screenIndex);
+                if (openindex >= 0)
+                {
+                    openScreens[openindex] = actScreen;
+                }
+                else
+                {
+                    openScreens.Add(actScreen);
+                    openindex = openScreens.Count - 1;
+                }
+                showOpenScreensList(openindex);
                 showScreenAllInfo(actScreen);
                 showScreenInputSize(actScreen);
             }

@@ -124,6 +124,12 @@ namespace LED_Calculator.Tests
             Assert.Equal(DateTime.Now.ToShortDateString(), Act(m).EndDate);
             Assert.False(Control<TextBox>(m, "textBox34").Enabled);
             Assert.True(((Screen)CalClass.getDevsData().Screens[0]).endFalg);
+            // the list holds the finished screen: it stays finished after switching away and back
+            Assert.Equal(9, Control<ListView>(m, "listView1").Items[0].ImageIndex);
+            Dialogs.Run(() => Click(m, "label6"), f => DialogResult.No);
+            Control<ListView>(m, "listView1").Items[0].Selected = true;
+            Assert.True(Act(m).endFalg);
+            Assert.False(Control<TextBox>(m, "textBox34").Enabled);
         }
 
         [Fact]
@@ -143,6 +149,7 @@ namespace LED_Calculator.Tests
             // the screen shown is not finished: its edits are calculated
             Control<TextBox>(m, "textBox1").Text = "5";
             Assert.Equal(5, Act(m).inWidth);
+            Assert.Same(Act(m), Get<ArrayList>(m, "openScreens")[0]);
             m = Restart(m);
             Assert.Equal(1, ((Screen)Assert.Single(DevClass.Devdata.Screens)).index);
             // the last one gone: nothing to reload, so no change flag

@@ -4411,7 +4411,7 @@ namespace LED_Calculator
             // 
             label126.Font = new System.Drawing.Font("Arial", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             label126.ForeColor = System.Drawing.Color.MediumBlue;
-            label126.Location = new System.Drawing.Point(180, 23);
+            label126.Location = new System.Drawing.Point(176, 23);
             label126.Name = "label126";
             label126.Size = new System.Drawing.Size(32, 15);
             label126.TabIndex = 5;

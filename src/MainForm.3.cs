@@ -614,7 +614,8 @@ namespace LED_Calculator
                     openScreens.RemoveAt(openindex);
                 }
             }
-            if (frm.DeletedIndexes.Count > 0)
+            // 有重新读取时由它重画打开表
+            if ((frm.DeletedIndexes.Count > 0) && !ScreensChangeFlag)
             {
                 showOpenScreensList(isOpenScreen(actScreen.index));
             }

@@ -1389,6 +1389,7 @@ namespace LED_Calculator.Class
         {
             ArrayList Controlors = new ArrayList();
             IFormatter formatter = new BinaryFormatter();
+            formatter.Binder = new DataBinder();
             OpenFileDialog openDlg = new OpenFileDialog();
             string cornm = "控制卡数据(*." + DevClass.controlorFilename + ")|*." + DevClass.controlorFilename;
             openDlg.Filter = cornm;
@@ -1420,6 +1421,7 @@ namespace LED_Calculator.Class
         {
             ArrayList Screens = new ArrayList();
             IFormatter formatter = new BinaryFormatter();
+            formatter.Binder = new DataBinder();
             OpenFileDialog openDlg = new OpenFileDialog();
             string cornm = "显示屏数据(*." + DevClass.ScreenFilename + ")|*." + DevClass.ScreenFilename;
             openDlg.Filter = cornm;
@@ -1457,6 +1459,7 @@ namespace LED_Calculator.Class
         {
             ArrayList Screens = new ArrayList();
             IFormatter formatter = new BinaryFormatter();
+            formatter.Binder = new DataBinder();
             OpenFileDialog openDlg = new OpenFileDialog();
             string cornm = dstr + "(*." + namehz + ")|*." + namehz;
             openDlg.Filter = cornm;

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using LED_Calculator.Class;
 using LED_Calculator.Forms;
@@ -136,6 +137,38 @@ namespace LED_Calculator.Tests
             Assert.Equal(new object[] { p1b, p2 }, dev.DataPorts.ToArray());
             Assert.Equal(new object[] { i1b, i2 }, dev.Informations.ToArray());
             Assert.Equal(new object[] { "k1", "k2" }, dev.InformationKinds.ToArray());
+        }
+
+        /// <summary>导入 (button1) of a part: the file's name is typed into Mono's open dialog and 打开 clicked</summary>
+        static List<string> ImportFile(DataINputForm f, int part, string file)
+        {
+            Control<ListView>(f, "listView1").Items[part].Selected = true;
+            return Dialogs.Run(() => ScreensManageTests.Click(f, "button1"), d =>
+            {
+                if (d.GetType().Name == "MessageBoxForm") { return DialogResult.OK; }
+                FileDialog fd = Get<FileDialog>(d, "owner");
+                System.Reflection.BindingFlags own = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", own).GetValue(fd)).Text = file;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", own).GetValue(fd)).PerformClick();
+                return DialogResult.None;
+            });
+        }
+
+        [Fact]
+        public void PartFileImportTakesOnlyTheProgramsOwnTypes()
+        {
+            StartForm();
+            DataINputForm f = new DataINputForm();
+            f.Show();
+            Directory.CreateDirectory(DataDir);
+            string own = Path.Combine(DataDir, "own." + DevClass.informationFilename);
+            string other = Path.Combine(DataDir, "other." + DevClass.informationFilename);
+            using (FileStream fs = File.Create(own)) { new BinaryFormatter().Serialize(fs, L(Info("k1", "T1"))); }
+            using (FileStream fs = File.Create(other)) { new BinaryFormatter().Serialize(fs, L(Info("k2", "T2"), new Hashtable())); }
+            Assert.DoesNotContain(ImportFile(f, 5, own), s => s.StartsWith("MessageBoxForm"));
+            // a file holding any other type is refused whole
+            Assert.Single(ImportFile(f, 5, other), s => s.StartsWith("MessageBoxForm"));
+            Assert.Equal(new[] { "T1" }, Get<ArrayList>(f, "inInformations").Cast<Information>().Select(i => i.Title));
         }
 
         [Fact]

@@ -498,6 +498,7 @@ namespace LED_Calculator
                         {
                             openScreens.RemoveAt(oldindex);
                             openScreens.Insert(oldindex, actScreen);
+                            break;
                         }
                         oldindex++;
                     }
@@ -681,10 +682,13 @@ namespace LED_Calculator
                         //显示计算页
                         frm.ShowDialog();
 
-                        // These conversions throw on non-numeric text, unlike the fallbacks in
-                        // saveScreenToHW.
-                        hwlmCal.ScreenInputHeight = Convert.ToSingle(textBox2.Text.Trim());
-                        hwlmCal.ScreenInputWidth = Convert.ToSingle(textBox1.Text.Trim());
+                        // Text that is not a number is left to the fallbacks in saveScreenToHW.
+                        try
+                        {
+                            hwlmCal.ScreenInputHeight = Convert.ToSingle(textBox2.Text.Trim());
+                            hwlmCal.ScreenInputWidth = Convert.ToSingle(textBox1.Text.Trim());
+                        }
+                        catch { }
                         hwlmCal.ScreenDefKind = actScreen.sKind;
                         hwlmCal.ScreenDefColor = actScreen.sColor;
                         // saveScreenToHW only updates the in-memory list; saveDevsData writes it
@@ -1134,10 +1138,15 @@ namespace LED_Calculator
                 if (tryMk)
                 {
                     openScreens.RemoveAt(indexi);
+                    // 关闭了最后一个打开的屏就按屏宽、屏高新建一个
+                    if (openScreens.Count == 0)
+                    {
+                        CreatNewScreen();
+                        ScreenAeraCal();
+                    }
 
                     actScreen = new Screen();
-                    // After removal the first open screen becomes active; this throws if none are
-                    // left.
+                    // After removal the first open screen becomes active.
                     actScreen = (Screen)openScreens[0];
                     showOpenScreensList(openScreens.Count);
                     showScreenAllInfo(actScreen);

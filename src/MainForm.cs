@@ -1097,10 +1097,10 @@ namespace LED_Calculator
 
 		private void button43_Click(object sender, System.EventArgs e)
 		{
-			int iCount=0;
-			if (MessageBox.Show("确认要删除  实用资料么？", DevClass.LEDPrompt, System.Windows.Forms.MessageBoxButtons.YesNo)==DialogResult.Yes)
+			// 删除标题列表中所选的资料，没有所选的就不删
+			int iCount=findSameInformationByTitle(listBox15.Text);
+			if (iCount>=0 && MessageBox.Show("确认要删除  实用资料么？", DevClass.LEDPrompt, System.Windows.Forms.MessageBoxButtons.YesNo)==DialogResult.Yes)
 			{
-				// Always removes the first entry. It throws if the list is empty.
 				zenratraCal.Informations.RemoveAt(iCount);
 			}
 		}

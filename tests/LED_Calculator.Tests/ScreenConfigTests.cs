@@ -218,6 +218,12 @@ namespace LED_Calculator.Tests
             Assert.Equal(2, Control<ListBox>(f, "listBox15").Items.Count);
             kinds.SelectedIndex = 2;
             Assert.Equal(new object[] { "电源维修" }, Control<ListBox>(f, "listBox15").Items.Cast<object>());
+            // 删除 takes the chosen article; with none chosen it asks nothing
+            Dialogs.Run(() => Call(f, "button43_Click", null, EventArgs.Empty), d => DialogResult.Yes);
+            Assert.Equal(new[] { "箱体安装" }, DevClass.Devdata.Informations.Cast<Information>().Select(i => i.Title));
+            Control<TextBox>(f, "textBox15").Text = "无此标题";
+            Assert.Empty(Dialogs.Run(() => Call(f, "button43_Click", null, EventArgs.Empty), d => DialogResult.Yes));
+            Assert.Single(DevClass.Devdata.Informations);
         }
     }
 }

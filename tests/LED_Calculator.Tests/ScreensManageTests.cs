@@ -108,6 +108,8 @@ namespace LED_Calculator.Tests
             Assert.Equal(2, Get<ArrayList>(m, "openScreens").Count);
             // the active screen's own size is in the boxes
             Assert.Equal("2", Control<TextBox>(m, "textBox1").Text);
+            // a screen carrying its change flag is put back in its slot before the other is shown
+            Act(m).ChangeFalg = true;
             Control<ListView>(m, "listView1").Items[0].Selected = true;
             Assert.Equal("4", Control<TextBox>(m, "textBox1").Text);
         }
@@ -150,6 +152,11 @@ namespace LED_Calculator.Tests
             Control<TextBox>(m, "textBox1").Text = "5";
             Assert.Equal(5, Act(m).inWidth);
             Assert.Same(Act(m), Get<ArrayList>(m, "openScreens")[0]);
+            // 关闭显示屏 on the only open screen leaves a new one open, figured from the boxes
+            Click(m, "label112");
+            Assert.True(Act(m).newFlag);
+            Assert.Equal(5, Act(m).inWidth);
+            Assert.Same(Act(m), Assert.Single(Get<ArrayList>(m, "openScreens")));
             m = Restart(m);
             Assert.Equal(1, ((Screen)Assert.Single(DevClass.Devdata.Screens)).index);
             // the last one gone: nothing to reload, so no change flag

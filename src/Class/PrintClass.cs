@@ -40,7 +40,7 @@ namespace LED_Calculator.Class
 
         /// <summary>
         /// Draws the whole bill of materials on one page and sets HasMorePages to false. Rows are
-        /// never split across pages, so a long list can run past the bottom margin.
+        /// never split across pages: they share the height down to the bottom margin.
         /// </summary>
         public static System.Drawing.Printing.PrintPageEventArgs getMaterialList(System.Drawing.Printing.PrintPageEventArgs ev, Screen scrn, string userUnit)
         {
@@ -214,23 +214,26 @@ namespace LED_Calculator.Class
                 rowTotals++;
             }
 
-            // A Material is counted here when Count >= 0, but it is drawn later only when Count >
-            // 0. So materials with a zero count reserve height without printing a row.
+            // A Material is counted here, as it is drawn later, only when Count > 0.
             foreach (Material temp in scrn.Materials)
             {
-                if (temp.Count >= 0)
+                if (temp.Count > 0)
                 {
                     rowTotals++;
                     rowIndex++;
                 }
             }
+            // 加工费行和合计行也占行高
+            if (scrn.makePrice > 0)
+            {
+                rowTotals++;
+            }
+            rowTotals++;
 
             printPan = new Pen(Brushes.Black, 1);
             // Row height shares the space between the header rule and the bottom margin among
-            // rowTotals rows, capped at 40. If rowTotals is 0, the float division gives Infinity,
-            // which the cap turns into 40. Example: 500 units left and 10 rows gives 50, which is
-            // clamped to 40. The count can still exceed the rows actually drawn, so the table may
-            // end before the margin.
+            // rowTotals rows, capped at 40. Example: 500 units left and 10 rows gives 50, which is
+            // clamped to 40.
             float cheight = (bottomMargin - YPos) / rowTotals;
             float readHeight = 10;
             if (cheight > 40)
@@ -238,9 +241,7 @@ namespace LED_Calculator.Class
                 cheight = 40;
             }
             // materialRows keeps the number of materials counted above. The drawing loop compares
-            // its own row count with it to pick the heavier rule under the last material. Because
-            // zero-count materials are counted here but never drawn, the heavy rule appears only
-            // if no material has a zero count.
+            // its own row count with it to pick the heavier rule under the last material.
             int materialRows = rowIndex;
             rowIndex = 1;
             // sPrice stays 0 and works as the threshold for every "Count > sPrice" test below. A
@@ -578,7 +579,7 @@ namespace LED_Calculator.Class
 
             // The processing fee row prints the rate per square metre as the unit price and the
             // area as the quantity. Its amount is makePrice × sumArea. Example: a rate of 100 on
-            // 12.5 m² gives ￥1,250.00. This row is not included in rowTotals.
+            // 12.5 m² gives ￥1,250.00.
             if (scrn.makePrice > sPrice)
             {
                 YPos += readHeight;

@@ -1705,6 +1705,7 @@ namespace LED_Calculator.Class
                                 if (ii >= 11)
                                 {
                                     str3 = "";
+                                    str4 = dunit.Substring(i, 1);
                                     str_num += 1;
                                 }
                                 else
@@ -2024,10 +2025,10 @@ namespace LED_Calculator.Class
                 idx++;
                 if (scr.index == id)
                 {
-                    break;
+                    return idx;
                 }
             }
-            return idx;
+            return -1;
         }
         /// <summary>
         /// 通过ID，返回屏的

@@ -417,13 +417,13 @@ namespace LED_Calculator
             // A Thread can be started only once, so later calls reuse the running thread and just
             // reset endMK and restart the poll timer. The thread is a background one, so its state
             // is Background|Unstarted before the start: test the Unstarted bit.
+            // Cleared before Start, so a worker that ends at once is not overwritten and timer4
+            // waits for this round's result rather than acting on a stale endMK.
+            getSoftVer.endMK = false;
             if ((getSoftVerThread.ThreadState & System.Threading.ThreadState.Unstarted) != 0)
             {
                 getSoftVerThread.Start();
             }
-            // Cleared after Start, so timer4 waits for this round's result rather than acting on a
-            // stale endMK.
-            getSoftVer.endMK = false;
             timer4.Start();
         }
         /// <summary>

@@ -34,6 +34,7 @@ namespace LED_Calculator
                         CalClass.saveDevsData(hwlmCal);
                     }
                 }
+                pf.Dispose();
             }
         }
 

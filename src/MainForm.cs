@@ -949,6 +949,7 @@ namespace LED_Calculator
 
 				CalClass.saveDevsData(zenratraCal);
 			}
+			aform.Dispose();
 		}
 
 
@@ -1003,6 +1004,7 @@ namespace LED_Calculator
 						{
 							Forms.pressForm pform = new LED_Calculator.Forms.pressForm();
 							pform.ShowDialog();
+							pform.Dispose();
 							saveScreenToHW(actScreen);
 							zenratraCal.ScreenDefKind =  actScreen.sKind;
 							zenratraCal.ScreenDefColor =  actScreen.sColor;

@@ -12,17 +12,12 @@ namespace LED_Calculator
     {
         #region 窗体变量
         /// <summary>
-        /// 设备数据：hwlmCal、zenratraCal和DevClass.Devdata是同一个对象
+        /// 设备数据：hwlmCal和DevClass.Devdata是同一个对象
         /// </summary>
         private DevClass hwlmCal
         {
             get { return DevClass.Devdata; }
             set { DevClass.Devdata = value; }
-        }
-        private DevClass zenratraCal
-        {
-            get { return hwlmCal; }
-            set { hwlmCal = value; }
         }
 
         private Screen actScreen { get; set; }

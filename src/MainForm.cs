@@ -33,8 +33,8 @@ namespace LED_Calculator
 				// Writing the text boxes would normally trigger a recalculation. The flag stays
 				// false until both boxes are filled, and ScreenAeraCal below does the one
 				// recalculation.
-				textBox2.Text = zenratraCal.ScreenInputHeight.ToString();
-				textBox1.Text = zenratraCal.ScreenInputWidth.ToString();
+				textBox2.Text = hwlmCal.ScreenInputHeight.ToString();
+				textBox1.Text = hwlmCal.ScreenInputWidth.ToString();
 				
 				screenCalFlag=true;
 			}
@@ -64,8 +64,8 @@ namespace LED_Calculator
 
 			actScreen.inWidth = inWidth;
 			actScreen.inHeight = inHeight;
-			zenratraCal.ScreenInputWidth = inWidth;
-			zenratraCal.ScreenInputHeight = inHeight;
+			hwlmCal.ScreenInputWidth = inWidth;
+			hwlmCal.ScreenInputHeight = inHeight;
 			
 			if (actModule.DotSpace >0)
 			{
@@ -140,7 +140,7 @@ namespace LED_Calculator
 					
 					// The total price comes from the material grid. This must run after every
 					// count above is set, because the grid reads them.
-					actScreen.sumPrice=showScreenMaterialsGrid(actScreen, zenratraCal.ResultGridColorFlag, zenratraCal.ResultGridAllFlag);
+					actScreen.sumPrice=showScreenMaterialsGrid(actScreen, hwlmCal.ResultGridColorFlag, hwlmCal.ResultGridAllFlag);
 					// The name is built from the values just computed, so it must stay after them.
 					actScreen.Name = CalClass.getScreenName(actScreen);
 				}
@@ -181,7 +181,7 @@ namespace LED_Calculator
 			screenCalFlag = false;
 
 			showScreenHJInfo(scr);
-			showControlorsList(zenratraCal.ScreenDefCommport);
+			showControlorsList(hwlmCal.ScreenDefCommport);
 			showScreenCalMainAnnInfo(scr);
 			showAnnSelectGrid(false);
 			showScreenInfo(scr);
@@ -462,7 +462,7 @@ namespace LED_Calculator
 					if (this.trueVertionFalg)
 					{
 						label43.Text="专业版";
-						label41.Text="授权给： "+this.zenratraCal.trueVerUserUint;
+						label41.Text="授权给： "+this.hwlmCal.trueVerUserUint;
 					}
 					else
 					{
@@ -498,7 +498,7 @@ namespace LED_Calculator
 
 		private void showDataPortImg(string dname)
 		{
-			DataPort dp = CalClass.findDataPortByName(zenratraCal.DataPorts, dname);
+			DataPort dp = CalClass.findDataPortByName(hwlmCal.DataPorts, dname);
 			if (dp!=null)
 			{
 				this.pictureBox4 = CalClass.drawPortImg(pictureBox4, dp);
@@ -526,7 +526,7 @@ namespace LED_Calculator
 			comboBox21.Items.Add("全部");
 			// SelectedIndex is reset on every pass, so "全部" is selected whenever there is at least
 			// one kind. With no kinds, nothing is selected.
-			foreach (string ssr in this.zenratraCal.InformationKinds)
+			foreach (string ssr in this.hwlmCal.InformationKinds)
 			{
 				comboBox21.Items.Add(ssr);
 				comboBox21.SelectedIndex=0;
@@ -545,23 +545,23 @@ namespace LED_Calculator
 			switch(mname)
 			{
 				case "电源" :
-					getMt= (Material)zenratraCal.Powers[0];
+					getMt= (Material)hwlmCal.Powers[0];
 					break;
 				case "磁脚" :
-					getMt= (Material)zenratraCal.MagneticFeet[0];
+					getMt= (Material)hwlmCal.MagneticFeet[0];
 					break;
 				case "边框" :
-					getMt= (Material)zenratraCal.Frames[0];
+					getMt= (Material)hwlmCal.Frames[0];
 					break;
 				case "龙骨" :
-					getMt= (Material)zenratraCal.Keels[0];
+					getMt= (Material)hwlmCal.Keels[0];
 					break;
 				case "箱体" :
-					getMt= (Material)zenratraCal.Boxes[0];
+					getMt= (Material)hwlmCal.Boxes[0];
 					break;
 
 				default :
-					getMt= (Material)zenratraCal.Annexations[index-5];
+					getMt= (Material)hwlmCal.Annexations[index-5];
 					break;
 			}
 
@@ -622,82 +622,82 @@ namespace LED_Calculator
 		/// </summary>
 		private void zipHWdata()
 		{
-			foreach (Screen ks in zenratraCal.Screens)
+			foreach (Screen ks in hwlmCal.Screens)
 			{
 				ks.Materials.TrimToSize();
 			}
-			zenratraCal.Screens.TrimToSize();
-			foreach (Module km in zenratraCal.Modules)
+			hwlmCal.Screens.TrimToSize();
+			foreach (Module km in hwlmCal.Modules)
 			{
 				if (km.producers!=null)
 				{
 					km.producers.TrimToSize();
 				}
 			}
-			zenratraCal.Modules.TrimToSize();
-			foreach (Controlor kc in zenratraCal.Controlors)
+			hwlmCal.Modules.TrimToSize();
+			foreach (Controlor kc in hwlmCal.Controlors)
 			{
 				kc.CommPorts.TrimToSize();
 				kc.DataPorts.TrimToSize();
 			}
-			zenratraCal.ConSerials.TrimToSize();
-			foreach (Material km in zenratraCal.Powers)
+			hwlmCal.ConSerials.TrimToSize();
+			foreach (Material km in hwlmCal.Powers)
 			{
 				if (km.Producers!=null)
 				{
 					km.Producers.TrimToSize();
 				}
 			}
-			zenratraCal.Powers.TrimToSize();
-			foreach (Material km in zenratraCal.MagneticFeet)
+			hwlmCal.Powers.TrimToSize();
+			foreach (Material km in hwlmCal.MagneticFeet)
 			{
 				if (km.Producers!=null)
 				{
 					km.Producers.TrimToSize();
 				}
 			}
-			zenratraCal.MagneticFeet.TrimToSize();
-			foreach (Material km in zenratraCal.Frames)
+			hwlmCal.MagneticFeet.TrimToSize();
+			foreach (Material km in hwlmCal.Frames)
 			{
 				if (km.Producers!=null)
 				{
 					km.Producers.TrimToSize();
 				}
 			}
-			zenratraCal.Frames.TrimToSize();
-			foreach (Material km in zenratraCal.Keels)
+			hwlmCal.Frames.TrimToSize();
+			foreach (Material km in hwlmCal.Keels)
 			{
 				if (km.Producers!=null)
 				{
 					km.Producers.TrimToSize();
 				}
 			}
-			zenratraCal.Keels.TrimToSize();
-			foreach (Material km in zenratraCal.Boxes)
+			hwlmCal.Keels.TrimToSize();
+			foreach (Material km in hwlmCal.Boxes)
 			{
 				if (km.Producers!=null)
 				{
 					km.Producers.TrimToSize();
 				}
 			}
-			zenratraCal.Boxes.TrimToSize();
-			foreach (Material km in zenratraCal.Annexations)
+			hwlmCal.Boxes.TrimToSize();
+			foreach (Material km in hwlmCal.Annexations)
 			{
 				if (km.Producers!=null)
 				{
 					km.Producers.TrimToSize();
 				}
 			}
-			zenratraCal.Annexations.TrimToSize();
+			hwlmCal.Annexations.TrimToSize();
 
-			zenratraCal.CommPorts.TrimToSize();
-			zenratraCal.DataPorts.TrimToSize();
+			hwlmCal.CommPorts.TrimToSize();
+			hwlmCal.DataPorts.TrimToSize();
 
-			zenratraCal.ConSerials.TrimToSize();
+			hwlmCal.ConSerials.TrimToSize();
 
-			zenratraCal.Informations.TrimToSize();
-			zenratraCal.InformationKinds.TrimToSize();
-			zenratraCal.Useres.TrimToSize();
+			hwlmCal.Informations.TrimToSize();
+			hwlmCal.InformationKinds.TrimToSize();
+			hwlmCal.Useres.TrimToSize();
 
 			MessageBox.Show("数据整理完成！", DevClass.LEDPrompt);
 		}
@@ -705,11 +705,11 @@ namespace LED_Calculator
 		private void showZiliaoDataportList()
 		{
 			listBox9.Items.Clear();
-			if (zenratraCal.DataPorts!=null)
+			if (hwlmCal.DataPorts!=null)
 			{
-				if (zenratraCal.DataPorts.Count>0)
+				if (hwlmCal.DataPorts.Count>0)
 				{
-					foreach(DataPort dp in zenratraCal.DataPorts)
+					foreach(DataPort dp in hwlmCal.DataPorts)
 					{
 						listBox9.Items.Add(dp.Name+"接口");
 					}
@@ -722,7 +722,7 @@ namespace LED_Calculator
 			else
 			{
 				// A missing list is replaced with an empty one, so later code can iterate over it.
-				zenratraCal.DataPorts= new ArrayList();
+				hwlmCal.DataPorts= new ArrayList();
 			}
 		}
 
@@ -945,9 +945,9 @@ namespace LED_Calculator
 			Forms.AboutForm aform = new LED_Calculator.Forms.AboutForm();
 			if(aform.ShowDialog() == DialogResult.OK)
 			{
-				this.zenratraCal.PricePassword=this.Password;
+				this.hwlmCal.PricePassword=this.Password;
 
-				CalClass.saveDevsData(zenratraCal);
+				CalClass.saveDevsData(hwlmCal);
 			}
 			aform.Dispose();
 		}
@@ -987,7 +987,7 @@ namespace LED_Calculator
 						//看是否超过评估版屏数量
 						if (!this.trueVertionFalg)
 						{
-							int screencount = CalClass.getAvialScreensCount(zenratraCal.Screens);
+							int screencount = CalClass.getAvialScreensCount(hwlmCal.Screens);
 							// The trial edition stops saving once the available-screen count
 							// reaches the limit.
 							if (screencount>=DevClass.MaxScreensInTestVersion)
@@ -1006,9 +1006,9 @@ namespace LED_Calculator
 							pform.ShowDialog();
 							pform.Dispose();
 							saveScreenToHW(actScreen);
-							zenratraCal.ScreenDefKind =  actScreen.sKind;
-							zenratraCal.ScreenDefColor =  actScreen.sColor;
-							CalClass.saveDevsData(this.zenratraCal);
+							hwlmCal.ScreenDefKind =  actScreen.sKind;
+							hwlmCal.ScreenDefColor =  actScreen.sColor;
+							CalClass.saveDevsData(this.hwlmCal);
 						}
 						
 					}
@@ -1077,7 +1077,7 @@ namespace LED_Calculator
 			
 			showMainAnnList();
 			showAnnSelectGrid(false);
-			showModuleList(false, zenratraCal.ScreenDefKind, zenratraCal.ScreenDefColor);
+			showModuleList(false, hwlmCal.ScreenDefKind, hwlmCal.ScreenDefColor);
 			
 			showZiliaoForm();
 		}
@@ -1089,11 +1089,11 @@ namespace LED_Calculator
 			//-----------串通讯
 			actCommPortIni();
 			//-----------屏幕种类
-			setScreenKindPicture(zenratraCal.ScreenDefKind);
-			showScreenKindInfo(zenratraCal.ScreenDefKind);
+			setScreenKindPicture(hwlmCal.ScreenDefKind);
+			showScreenKindInfo(hwlmCal.ScreenDefKind);
 			//-----------屏幕颜色
-			setScreenColorPicture(zenratraCal.ScreenDefColor);
-			showScreenColorInfo(zenratraCal.ScreenDefColor);
+			setScreenColorPicture(hwlmCal.ScreenDefColor);
+			showScreenColorInfo(hwlmCal.ScreenDefColor);
 			
 		}
 
@@ -1103,7 +1103,7 @@ namespace LED_Calculator
 			int iCount=findSameInformationByTitle(listBox15.Text);
 			if (iCount>=0 && MessageBox.Show("确认要删除  实用资料么？", DevClass.LEDPrompt, System.Windows.Forms.MessageBoxButtons.YesNo)==DialogResult.Yes)
 			{
-				zenratraCal.Informations.RemoveAt(iCount);
+				hwlmCal.Informations.RemoveAt(iCount);
 			}
 		}
 
@@ -1116,7 +1116,7 @@ namespace LED_Calculator
 			bool trMK = true;
 			int trIndex=-1;
 
-			foreach(Information inf in zenratraCal.Informations)
+			foreach(Information inf in hwlmCal.Informations)
 			{
 				trIndex++;
 				if (inf.Title ==Title)
@@ -1137,15 +1137,15 @@ namespace LED_Calculator
 		private void showMainAnnList()
 		{
 			comboBox2.Items.Clear();
-			if (zenratraCal.Frames==null)
+			if (hwlmCal.Frames==null)
 			{
-				zenratraCal.Frames= new ArrayList();
+				hwlmCal.Frames= new ArrayList();
 			}
 			// Each list that is null is replaced with an empty one. Each non-empty list selects
 			// its first item, which can raise that combo box's change event.
-			if (zenratraCal.Frames.Count>0)
+			if (hwlmCal.Frames.Count>0)
 			{
-				foreach(Material mtr in zenratraCal.Frames)
+				foreach(Material mtr in hwlmCal.Frames)
 				{
 					comboBox2.Items.Add(mtr.mName);
 				}
@@ -1158,13 +1158,13 @@ namespace LED_Calculator
 
 
 			comboBox5.Items.Clear();
-			if (zenratraCal.Keels==null)
+			if (hwlmCal.Keels==null)
 			{
-				zenratraCal.Keels=new ArrayList();
+				hwlmCal.Keels=new ArrayList();
 			}
-			if (zenratraCal.Keels.Count>0)
+			if (hwlmCal.Keels.Count>0)
 			{
-				foreach(Material mtr in zenratraCal.Keels)
+				foreach(Material mtr in hwlmCal.Keels)
 				{
 					comboBox5.Items.Add(mtr.mName);
 				}
@@ -1175,13 +1175,13 @@ namespace LED_Calculator
 				}
 			}
 			comboBox6.Items.Clear();
-			if (zenratraCal.MagneticFeet==null)
+			if (hwlmCal.MagneticFeet==null)
 			{
-				zenratraCal.MagneticFeet=new ArrayList();
+				hwlmCal.MagneticFeet=new ArrayList();
 			}
-			if (zenratraCal.MagneticFeet.Count>0)
+			if (hwlmCal.MagneticFeet.Count>0)
 			{
-				foreach(Material mtr in zenratraCal.MagneticFeet)
+				foreach(Material mtr in hwlmCal.MagneticFeet)
 				{
 					comboBox6.Items.Add(mtr.mName);
 				}
@@ -1193,13 +1193,13 @@ namespace LED_Calculator
 			}
 
 			comboBox3.Items.Clear();
-			if (zenratraCal.Powers==null)
+			if (hwlmCal.Powers==null)
 			{
-				zenratraCal.Powers=new ArrayList();
+				hwlmCal.Powers=new ArrayList();
 			}
-			if (zenratraCal.Powers.Count>0)
+			if (hwlmCal.Powers.Count>0)
 			{
-				foreach(Material mtr in zenratraCal.Powers)
+				foreach(Material mtr in hwlmCal.Powers)
 				{
 					comboBox3.Items.Add(mtr.mName);
 				}
@@ -1211,13 +1211,13 @@ namespace LED_Calculator
 			}
 
 			comboBox1.Items.Clear();
-			if (zenratraCal.Boxes==null)
+			if (hwlmCal.Boxes==null)
 			{
-				zenratraCal.Boxes=new ArrayList();
+				hwlmCal.Boxes=new ArrayList();
 			}
-			if (zenratraCal.Boxes.Count>0)
+			if (hwlmCal.Boxes.Count>0)
 			{
-				foreach(Material mtr in zenratraCal.Boxes)
+				foreach(Material mtr in hwlmCal.Boxes)
 				{
 					comboBox1.Items.Add(mtr.mName);
 				}
@@ -1232,7 +1232,7 @@ namespace LED_Calculator
 
 		private void actCommPortIni()
 		{
-			string commPort = zenratraCal.ScreenDefCommport;
+			string commPort = hwlmCal.ScreenDefCommport;
 			if (commPort==radioButton9.Text)
 			{
 				radioButton9.Checked=true;
@@ -1257,7 +1257,7 @@ namespace LED_Calculator
 			{
 				// A saved port that matches no radio button falls back to radioButton9's text. No
 				// button is checked in that case.
-				zenratraCal.ScreenDefCommport = radioButton9.Text;
+				hwlmCal.ScreenDefCommport = radioButton9.Text;
 			}
 		}
 

@@ -50,7 +50,6 @@ namespace LED_Calculator.Tests
             Assert.Equal(324, s.MagneticFoot.Count);
             Assert.Equal(s.sumPrice.ToString("￥###,##0.00"), Control<Label>(f, "label131").Text);
             Assert.True(s.sumPrice > 81 * 45.5f);
-            Assert.Same(DevClass.Devdata, Get<DevClass>(f, "zenratraCal"));
             Assert.Same(DevClass.Devdata, Get<DevClass>(f, "hwlmCal"));
             // the built-in module is listed and shown
             Assert.Equal(1, Control<ListBox>(f, "listBox1").Items.Count);

@@ -11,9 +11,7 @@ namespace LED_Calculator.Class
         /// </summary>
         public static float getMCPoint(float swidth, float width, float left)
         {
-            float point = 0;
-            point = (width - swidth) / 2 + left;
-            return point;
+            return (width - swidth) / 2 + left;
         }
 
 
@@ -22,9 +20,7 @@ namespace LED_Calculator.Class
         /// </summary>
         public static float getMLPoint(float swidth, float width, float left)
         {
-            float point = 0;
-            point = left;
-            return point;
+            return left;
         }
 
         /// <summary>
@@ -33,9 +29,7 @@ namespace LED_Calculator.Class
         /// </summary>
         public static float getMRPoint(float swidth, float width, float left)
         {
-            float point = 0;
-            point = width - swidth + left;
-            return point;
+            return width - swidth + left;
         }
 
         /// <summary>
@@ -338,7 +332,7 @@ namespace LED_Calculator.Class
             if (scrn.Power.Count > sPrice)
             {
                 YPos += readHeight;
-                printValue = printValue = rowIndex.ToString();
+                printValue = rowIndex.ToString();
                 size = ev.Graphics.MeasureString(printValue, printFont);
                 XPos = getMCPoint(size.Width, dataWidth[0], dataX[0]);
                 ev.Graphics.DrawString(printValue, printFont, Brushes.Black, XPos, YPos, new StringFormat());
@@ -376,7 +370,7 @@ namespace LED_Calculator.Class
             if (scrn.MagneticFoot.Count > sPrice)
             {
                 YPos += readHeight;
-                printValue = printValue = rowIndex.ToString();
+                printValue = rowIndex.ToString();
                 size = ev.Graphics.MeasureString(printValue, printFont);
                 XPos = getMCPoint(size.Width, dataWidth[0], dataX[0]);
                 ev.Graphics.DrawString(printValue, printFont, Brushes.Black, XPos, YPos, new StringFormat());
@@ -414,7 +408,7 @@ namespace LED_Calculator.Class
             if (scrn.Frame.Count > sPrice)
             {
                 YPos += readHeight;
-                printValue = printValue = rowIndex.ToString();
+                printValue = rowIndex.ToString();
                 size = ev.Graphics.MeasureString(printValue, printFont);
                 XPos = getMCPoint(size.Width, dataWidth[0], dataX[0]);
                 ev.Graphics.DrawString(printValue, printFont, Brushes.Black, XPos, YPos, new StringFormat());
@@ -452,7 +446,7 @@ namespace LED_Calculator.Class
             if (scrn.Keel.Count > sPrice)
             {
                 YPos += readHeight;
-                printValue = printValue = rowIndex.ToString();
+                printValue = rowIndex.ToString();
                 size = ev.Graphics.MeasureString(printValue, printFont);
                 XPos = getMCPoint(size.Width, dataWidth[0], dataX[0]);
                 ev.Graphics.DrawString(printValue, printFont, Brushes.Black, XPos, YPos, new StringFormat());
@@ -490,7 +484,7 @@ namespace LED_Calculator.Class
             if (scrn.Box.Count > sPrice)
             {
                 YPos += readHeight;
-                printValue = printValue = rowIndex.ToString();
+                printValue = rowIndex.ToString();
                 size = ev.Graphics.MeasureString(printValue, printFont);
                 XPos = getMCPoint(size.Width, dataWidth[0], dataX[0]);
                 ev.Graphics.DrawString(printValue, printFont, Brushes.Black, XPos, YPos, new StringFormat());
@@ -532,7 +526,7 @@ namespace LED_Calculator.Class
                 if (temp.Count > sPrice)
                 {
                     YPos += readHeight;
-                    printValue = printValue = rowIndex.ToString();
+                    printValue = rowIndex.ToString();
                     size = ev.Graphics.MeasureString(printValue, printFont);
                     XPos = getMCPoint(size.Width, dataWidth[0], dataX[0]);
                     ev.Graphics.DrawString(printValue, printFont, Brushes.Black, XPos, YPos, new StringFormat());
@@ -583,7 +577,7 @@ namespace LED_Calculator.Class
             if (scrn.makePrice > sPrice)
             {
                 YPos += readHeight;
-                printValue = printValue = rowIndex.ToString();
+                printValue = rowIndex.ToString();
                 size = ev.Graphics.MeasureString(printValue, printFont);
                 XPos = getMCPoint(size.Width, dataWidth[0], dataX[0]);
                 ev.Graphics.DrawString(printValue, printFont, Brushes.Black, XPos, YPos, new StringFormat());

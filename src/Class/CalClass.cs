@@ -514,8 +514,7 @@ namespace LED_Calculator.Class
         {
             Controlor ncs = new Controlor();
             ncs = null;
-            string strcserial = cserial;
-            string[] rcsers = strcserial.Split('-');
+            string[] rcsers = cserial.Split('-');
             if (rcsers.Length == 3)
             {
                 foreach (Controlor cs in Controlors)
@@ -538,8 +537,7 @@ namespace LED_Calculator.Class
         public static int findControlorIndexByName(ArrayList Controlors, String cserial)
         {
             int idx = -1;
-            string strcserial = cserial;
-            string[] rcsers = strcserial.Split('-');
+            string[] rcsers = cserial.Split('-');
             if (rcsers.Length == 3)
             {
                 idx = 0;
@@ -562,8 +560,8 @@ namespace LED_Calculator.Class
         public static String getScreenName(Screen asrn)
         {
             string rstr = "";
-            float vw = ((float)asrn.Width + (float)asrn.Frame.Value * 2) / 1000.0F;
-            float vh = ((float)asrn.Height + (float)asrn.Frame.Value * 2) / 1000.0F;
+            float vw = ((float)asrn.Width + asrn.Frame.Value * 2) / 1000.0F;
+            float vh = ((float)asrn.Height + asrn.Frame.Value * 2) / 1000.0F;
             rstr = asrn.sKind.ToString() + "_" + asrn.sColor.ToString() + "_P" + CalClass.RemoveVailZero(asrn.Module.Value.ToString("0.00"))+ "_" + vw.ToString("0.00") + "×" + vh.ToString("0.00");
 
             return rstr;
@@ -593,8 +591,7 @@ namespace LED_Calculator.Class
         /// <returns></returns>
         public static string RemoveVailZero(String nums)
         {
-            string rstr = nums;
-            string[] strs = rstr.Split('.');
+            string[] strs = nums.Split('.');
             string str1 = "0";
             string str2="";
             int ii;
@@ -613,7 +610,6 @@ namespace LED_Calculator.Class
                         }
                         else
                         {
-                            str1 = str1.Substring(0, str1.Length);
                             if (str1.Length > 0)
                             {
                                 str1 = strs[0] + "." + str1;
@@ -752,8 +748,8 @@ namespace LED_Calculator.Class
 
                     int mmw = Convert.ToInt32(dbh * mw);
                     int mmh = Convert.ToInt32(dbh * mh);
-                    w = Convert.ToInt32(mmw * cw + cw);
-                    h = Convert.ToInt32(mmh * ch + ch);
+                    w = mmw * cw + cw;
+                    h = mmh * ch + ch;
 
                     int x1 = (pbox.Width - w) / 2;
                     int y1 = (pbox.Height - h) / 2;
@@ -1089,8 +1085,7 @@ namespace LED_Calculator.Class
             int sdots = swdot * shdot;
             if (sdots > 0)
             {
-                string SelCport = cport;
-                string[] ports = SelCport.Split('+');
+                string[] ports = cport.Split('+');
                 string SelCPorts = "";
                 for (int i = 0; i < ports.Length; i++)
                 {
@@ -1391,8 +1386,7 @@ namespace LED_Calculator.Class
             IFormatter formatter = new BinaryFormatter();
             formatter.Binder = new DataBinder();
             OpenFileDialog openDlg = new OpenFileDialog();
-            string cornm = "控制卡数据(*." + DevClass.controlorFilename + ")|*." + DevClass.controlorFilename;
-            openDlg.Filter = cornm;
+            openDlg.Filter = "控制卡数据(*." + DevClass.controlorFilename + ")|*." + DevClass.controlorFilename;
             if (openDlg.ShowDialog() == DialogResult.OK)
             {
                 string FileName = openDlg.FileName;
@@ -1423,8 +1417,7 @@ namespace LED_Calculator.Class
             IFormatter formatter = new BinaryFormatter();
             formatter.Binder = new DataBinder();
             OpenFileDialog openDlg = new OpenFileDialog();
-            string cornm = "显示屏数据(*." + DevClass.ScreenFilename + ")|*." + DevClass.ScreenFilename;
-            openDlg.Filter = cornm;
+            openDlg.Filter = "显示屏数据(*." + DevClass.ScreenFilename + ")|*." + DevClass.ScreenFilename;
             if (openDlg.ShowDialog() == DialogResult.OK)
             {
                 string FileName = openDlg.FileName;
@@ -1461,8 +1454,7 @@ namespace LED_Calculator.Class
             IFormatter formatter = new BinaryFormatter();
             formatter.Binder = new DataBinder();
             OpenFileDialog openDlg = new OpenFileDialog();
-            string cornm = dstr + "(*." + namehz + ")|*." + namehz;
-            openDlg.Filter = cornm;
+            openDlg.Filter = dstr + "(*." + namehz + ")|*." + namehz;
             if (openDlg.ShowDialog() == DialogResult.OK)
             {
                 string FileName = openDlg.FileName;
@@ -1492,8 +1484,7 @@ namespace LED_Calculator.Class
             IFormatter formatter = new BinaryFormatter();
             SaveFileDialog saveDlg = new SaveFileDialog();
             //1.配置文件的后缀，2.过滤相应的文件类型
-            string cornm = "控制卡数据(*." + DevClass.ScreenFilename + ")|*." + DevClass.ScreenFilename;
-            saveDlg.Filter = cornm;
+            saveDlg.Filter = "控制卡数据(*." + DevClass.ScreenFilename + ")|*." + DevClass.ScreenFilename;
             if (saveDlg.ShowDialog() == DialogResult.OK)
             {
                 string FileName = saveDlg.FileName;
@@ -1517,8 +1508,7 @@ namespace LED_Calculator.Class
             IFormatter formatter = new BinaryFormatter();
             SaveFileDialog saveDlg = new SaveFileDialog();
             //1.配置文件的后缀，2.过滤相应的文件类型
-            string cornm = dstr + "(*." + fnamehz + ")|*." + fnamehz;
-            saveDlg.Filter = cornm;
+            saveDlg.Filter = dstr + "(*." + fnamehz + ")|*." + fnamehz;
             if (saveDlg.ShowDialog() == DialogResult.OK)
             {
                 string FileName = saveDlg.FileName;
@@ -1631,18 +1621,16 @@ namespace LED_Calculator.Class
             string numstr = "";
             string rstr = "";
             string str1 = "";
-            string str2 = "";
             int ii;
             int iii;
             string str3 = "";
             string str4 = "";
-            int ifl = 0;
 
             //开始数字转换
             num = Math.Round(Math.Abs(num), 2);//四舍五入
             str1 = ((long)(num * 100)).ToString();        //转换成整型并变成string;
             ii = str1.Length;
-            int str_num = 0; ;
+            int str_num = 0;
             if (ii > 15)
             {
                 return "溢出";

@@ -27,8 +27,7 @@ namespace LED_Calculator
                 // already active option does no recalculation.
                 bool DataEditFlag = false;
                 RadioButton rbt = (RadioButton)sender;
-                string rbname = rbt.Name;
-                switch (rbname)
+                switch (rbt.Name)
                 {
                     case "radioButton14":
                         if (hwlmCal.ScreenCalMode != DevClass.CalMode.质优)
@@ -75,7 +74,6 @@ namespace LED_Calculator
         /// </summary>
         private void setScreenColorPicture(DevClass.ScreenColor scl)
         {
-            string baseString = Application.StartupPath + DevClass.imagePath;
             label79.Text = scl.ToString();
             switch (scl)
             {
@@ -132,7 +130,6 @@ namespace LED_Calculator
 
         private void setScreenKindPicture(DevClass.ScreenKind skd)
         {
-            string baseString = Application.StartupPath + DevClass.imagePath;
             label71.Text = skd.ToString();
             switch (skd)
             {
@@ -273,7 +270,6 @@ namespace LED_Calculator
                 // detail labels are cleared.
                 actControlor = null;
                 actControlorIndex = -1;
-                actScreen.Controlor = new Material();
                 actScreen.Controlor = CalClass.getScreenControlorByControlor(actControlor);
                 showSelectControlorInfo(actControlor);
                 actScreen.sumPrice = showScreenMaterialsGrid(actScreen, hwlmCal.ResultGridColorFlag, hwlmCal.ResultGridAllFlag);
@@ -290,7 +286,6 @@ namespace LED_Calculator
             // was not found.
             if (actControlor != null) { actControlorIndex = CalClass.findControlorIndexByName(hwlmCal.Controlors, listBox2.Text); }
             else { actControlorIndex = -1; }
-            actScreen.Controlor = new Material();
             actScreen.Controlor = CalClass.getScreenControlorByControlor(actControlor);
             showSelectControlorInfo(actControlor);
             //　改变实时出现的菜单
@@ -305,7 +300,6 @@ namespace LED_Calculator
             {
                 //　PC微机端口
                 string cpmstring = "";
-                int pmnum = ctl.CommPorts.Count;
                 foreach (CommPort cmport in ctl.CommPorts)
                 {
                     cpmstring = cpmstring + cmport.Name + " + ";
@@ -315,7 +309,6 @@ namespace LED_Calculator
                 if (cpmstring.Length >= 3) { cpmstring = cpmstring.Substring(0, cpmstring.Length - 3); }
                 label26.Text = cpmstring;
                 //　探头数据端口				
-                pmnum = ctl.DataPorts.Count;
                 cpmstring = "";
                 foreach (CardPort cadport in ctl.DataPorts)
                 {
@@ -368,7 +361,6 @@ namespace LED_Calculator
                     // object.
                     if (actScreen.Frame == null) { actScreen.Frame = new Material(); }
                     mAnn = CalClass.findMainAnnByName(hwlmCal.Frames, hwlmCal.Keels, hwlmCal.MagneticFeet, hwlmCal.Powers, hwlmCal.Boxes, comboBox2.Text, 0);
-                    actFrame = new Material();
                     actFrame = mAnn;      //找回当前已选型号的辅材
                     // The index is kept so that saveMainAnnPrice can replace this entry in its
                     // catalogue list.
@@ -386,7 +378,6 @@ namespace LED_Calculator
                 case "comboBox5":
                     if (actScreen.Keel == null) { actScreen.Keel = new Material(); }
                     mAnn = CalClass.findMainAnnByName(hwlmCal.Frames, hwlmCal.Keels, hwlmCal.MagneticFeet, hwlmCal.Powers, hwlmCal.Boxes, comboBox5.Text, 1);
-                    actKeel = new Material();
                     actKeel = mAnn;      //找回当前已选型号的辅材
                     actKeelIndex = CalClass.findSameMainAnnByName(hwlmCal.Frames, hwlmCal.Keels, hwlmCal.MagneticFeet, hwlmCal.Powers, hwlmCal.Boxes, comboBox5.Text, 1);
                     actScreen.Keel.mName = mAnn.mName;          //型号
@@ -402,7 +393,6 @@ namespace LED_Calculator
                 case "comboBox6":
                     if (actScreen.MagneticFoot == null) { actScreen.MagneticFoot = new Material(); }
                     mAnn = CalClass.findMainAnnByName(hwlmCal.Frames, hwlmCal.Keels, hwlmCal.MagneticFeet, hwlmCal.Powers, hwlmCal.Boxes, comboBox6.Text, 2);
-                    actMagneticFoot = new Material();
                     actMagneticFoot = mAnn;      //找回当前已选型号的辅材
                     actMagneticFootIndex = CalClass.findSameMainAnnByName(hwlmCal.Frames, hwlmCal.Keels, hwlmCal.MagneticFeet, hwlmCal.Powers, hwlmCal.Boxes, comboBox6.Text, 2);
                     actScreen.MagneticFoot.mName = mAnn.mName;          //型号
@@ -418,7 +408,6 @@ namespace LED_Calculator
                 case "comboBox3":
                     if (actScreen.Power == null) { actScreen.Power = new Material(); }
                     mAnn = CalClass.findMainAnnByName(hwlmCal.Frames, hwlmCal.Keels, hwlmCal.MagneticFeet, hwlmCal.Powers, hwlmCal.Boxes, comboBox3.Text, 3);
-                    actPower = new Material();
                     actPower = mAnn;      //找回当前已选型号的辅材
                     actPowerIndex = CalClass.findSameMainAnnByName(hwlmCal.Frames, hwlmCal.Keels, hwlmCal.MagneticFeet, hwlmCal.Powers, hwlmCal.Boxes, comboBox3.Text, 3);
                     actScreen.Power.mName = mAnn.mName;          //型号
@@ -434,7 +423,6 @@ namespace LED_Calculator
                 case "comboBox1":
                     if (actScreen.Box == null) { actScreen.Box = new Material(); }
                     mAnn = CalClass.findMainAnnByName(hwlmCal.Frames, hwlmCal.Keels, hwlmCal.MagneticFeet, hwlmCal.Powers, hwlmCal.Boxes, comboBox1.Text, 4);
-                    actBox = new Material();
                     actBox = mAnn;      //找回当前已选型号的辅材
                     actBoxIndex = CalClass.findSameMainAnnByName(hwlmCal.Frames, hwlmCal.Keels, hwlmCal.MagneticFeet, hwlmCal.Powers, hwlmCal.Boxes, comboBox1.Text, 4);
                     actScreen.Box.mName = mAnn.mName;          //型号
@@ -968,17 +956,14 @@ namespace LED_Calculator
             // Only names with exactly five dash-separated parts are rewritten. Any other name is
             // returned unchanged.
             string[] sta = oname.Split('-');
-            int stlen = sta.Length;
             //解析名称
-            if (stlen == 5)
+            if (sta.Length == 5)
             {
                 string[] stb;
-                string sad = "";
-                sad = sta[4];
                 // The fifth part keeps only the text from its first '(' onward, for example
                 // "A-B-C-D-XY(2)" becomes "A-B-C-D-(2)". That part must contain '(' because stb[1]
                 // is read.
-                stb = sad.Split('(');
+                stb = sta[4].Split('(');
                 sta[4] = "(" + stb[1];
                 nname = sta[0] + "-" + sta[1] + "-" + sta[2] + "-" + sta[3] + "-" + sta[4];
             }

@@ -134,8 +134,7 @@ namespace LED_Calculator
         {
             try
             {
-                float pn = Convert.ToSingle(textBox3.Text.Trim());
-                actScreen.Power.Count = pn;
+                actScreen.Power.Count = Convert.ToSingle(textBox3.Text.Trim());
                 actScreen.sumPrice=CalAllProce(actScreen); 
                 showScreenAllInfo(actScreen);
                 IsActscreenEdit = true;
@@ -262,8 +261,7 @@ namespace LED_Calculator
         {
             try
             {
-                float mcb = Convert.ToSingle(textBox11.Text.Trim());
-                actScreen.Box.Count = mcb;
+                actScreen.Box.Count = Convert.ToSingle(textBox11.Text.Trim());
                 actScreen.sumPrice = CalAllProce(actScreen);
                 showScreenAllInfo(actScreen);
                 IsActscreenEdit = true;
@@ -344,16 +342,12 @@ namespace LED_Calculator
         }
         private bool checkDataVer(string newDataVersion)
         {
-            bool MK = false;
-            MK=compVersion(dataVersion, newDataVersion);
-            return MK;
+            return compVersion(dataVersion, newDataVersion);
         }
 
         private bool checkSoftVer(string newSoftVersion)
         {
-            bool MK = false;
-            MK=compVersion(softVersion, newSoftVersion);
-            return MK;
+            return compVersion(softVersion, newSoftVersion);
         }
 
 
@@ -483,9 +477,8 @@ namespace LED_Calculator
 
         private void listView1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int selNums = listView1.SelectedItems.Count;
             int oldindex;
-            if (selNums > 0)
+            if (listView1.SelectedItems.Count > 0)
             {
                 // Writes the edited screen back into its slot before switching, so changes survive
                 // the swap.
@@ -591,7 +584,6 @@ namespace LED_Calculator
                 int openindex=isOpenScreen(screenIndex);
                 if (openindex >= 0)
                 {
-                    actScreen = new Screen();
                     actScreen = (Screen)openScreens[openindex];
                 }
                 else
@@ -886,8 +878,7 @@ namespace LED_Calculator
             string unameStr = listBox3.Text.Trim();
             if (userNameOrPhone)
             {
-                userClass user = new userClass();
-                user = getUserByName(unameStr);
+                userClass user = getUserByName(unameStr);
                 textBox34.Text = user.userName;
                 actScreen.UserName = user.userName;
                 // An empty phone on the matched customer leaves the current phone untouched.
@@ -1090,8 +1081,7 @@ namespace LED_Calculator
         {
             try
             {
-                float mcm = Convert.ToSingle(textBox10.Text.Trim());
-                actScreen.makePrice= mcm;
+                actScreen.makePrice = Convert.ToSingle(textBox10.Text.Trim());
                 actScreen.sumPrice = CalAllProce(actScreen);
                 showScreenAllInfo(actScreen);
                 IsActscreenEdit = true;
@@ -1125,17 +1115,17 @@ namespace LED_Calculator
             if(tryMK)
             {
                 int indexi = 0;
-                bool tryMk = false;
+                bool found = false;
                 foreach (Screen Screen in openScreens)
                 {
                     if (Screen.index == newindex)
                     {
-                        tryMk = true;
+                        found = true;
                         break;
                     }
                     indexi++;
                 }
-                if (tryMk)
+                if (found)
                 {
                     openScreens.RemoveAt(indexi);
                     // 关闭了最后一个打开的屏就按屏宽、屏高新建一个
@@ -1145,7 +1135,6 @@ namespace LED_Calculator
                         ScreenAeraCal();
                     }
 
-                    actScreen = new Screen();
                     // After removal the first open screen becomes active.
                     actScreen = (Screen)openScreens[0];
                     showOpenScreensList(openScreens.Count);

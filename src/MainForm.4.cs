@@ -15,7 +15,7 @@ namespace LED_Calculator
         void label51_DoubleClick(object sender, EventArgs e)
         {
             InOptCount++;
-            // Start is called on every click; the tick handler is not shown here.
+            // Start is called on every click; timer1_Tick resets the count when the timer fires.
             timer1.Start();
             if (InOptCount == 3)
             {

@@ -95,8 +95,6 @@ namespace LED_Calculator
 					actScreen.hDots = hMods * (int)actScreen.Module.ValueH;
 					actScreen.Power.Count = plusCount;
 
-					float Cnt = wMods;
-					Cnt*=hMods;
 
 					actScreen.Module.Count = wMods*hMods;
 					// The frame's inner width and height are the real screen size. The frame
@@ -792,8 +790,7 @@ namespace LED_Calculator
 			System.Windows.Forms.TextBox
 				tbx = (System.Windows.Forms.TextBox)sender;
 
-			bool trMk = checkNumInput(e.KeyChar,true);
-			if (!trMk)
+			if (!checkNumInput(e.KeyChar,true))
 			{
 				e.Handled = true;
 			}
@@ -1061,8 +1058,7 @@ namespace LED_Calculator
 		private void button28_Click(object sender, System.EventArgs e)
 		{
 			PrintDocument pdc = new PrintDocument();
-			System.Drawing.Printing.PaperSize psi = new PaperSize();
-			pdc.DefaultPageSettings.PaperSize = psi;
+			pdc.DefaultPageSettings.PaperSize = new PaperSize();
 			pdc.DocumentName="测试样张";
 			printPreviewDialog1.Document = pdc;
 			printPreviewDialog1.ShowDialog();
@@ -1084,7 +1080,6 @@ namespace LED_Calculator
 
 		private void showEnvIni()
 		{
-			bool tempMK=this.screenCalFlag;
 			
 			//-----------串通讯
 			actCommPortIni();
@@ -1100,10 +1095,10 @@ namespace LED_Calculator
 		private void button43_Click(object sender, System.EventArgs e)
 		{
 			// 删除标题列表中所选的资料，没有所选的就不删
-			int iCount=findSameInformationByTitle(listBox15.Text);
-			if (iCount>=0 && MessageBox.Show("确认要删除  实用资料么？", DevClass.LEDPrompt, System.Windows.Forms.MessageBoxButtons.YesNo)==DialogResult.Yes)
+			int index=findSameInformationByTitle(listBox15.Text);
+			if (index>=0 && MessageBox.Show("确认要删除  实用资料么？", DevClass.LEDPrompt, System.Windows.Forms.MessageBoxButtons.YesNo)==DialogResult.Yes)
 			{
-				hwlmCal.Informations.RemoveAt(iCount);
+				hwlmCal.Informations.RemoveAt(index);
 			}
 		}
 

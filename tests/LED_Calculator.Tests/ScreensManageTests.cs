@@ -196,11 +196,11 @@ namespace LED_Calculator.Tests
             Get<ArrayList>(m, "openScreens").AddRange(DevClass.Devdata.Screens.GetRange(0, 2));
             List<string> all = Dialogs.Run(() => Click(m, "label157"), f => f is pressForm ? DialogResult.OK : DialogResult.Cancel);
             Assert.Single(all, s => s.StartsWith("reginForm"));
-            Assert.Equal(10, CalClass.getDevsData().Screens.Count);
+            Assert.Equal(DevClass.MaxScreensInTestVersion, CalClass.getDevsData().Screens.Count);
             Click(m, "label6");
             List<string> seen = Save(m, "乙客户");
             Assert.Equal(new[] { "MessageBoxForm:显示屏数据已改变，但已屏数量超过【评估版】限制，无法保存！请及时认证成为【正式版】" }, seen);
-            Assert.Equal(10, CalClass.getDevsData().Screens.Count);
+            Assert.Equal(DevClass.MaxScreensInTestVersion, CalClass.getDevsData().Screens.Count);
         }
 
         [Fact]

@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Builds the program and its tests, runs the tests with xunit's console runner under Mono
-# inside a virtual X display, and ends with the line "N passed, N failed".
+# inside a virtual X display, and ends with the line "N passed, N failed, N skipped".
 set -u
 cd "$(dirname "$0")"
 dotnet build tests/LED_Calculator.Tests -nologo -v q || exit 1
